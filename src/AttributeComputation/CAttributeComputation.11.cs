@@ -1,6 +1,5 @@
 using DeviceDriver.Types;
 using Types;
-using DebuggerLayer;
 using DeviceDriver.DeviceInteraction;
 
 
@@ -24,8 +23,8 @@ namespace DeviceDriver.AttributeComputation
             else
                 ((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = false;
             // Runs after the value is written, whatever the result. A recomputation always leaves
-            // MASK_EvalguiModify cleared, even when the value did not change.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.MASK_EvalguiModify);
+            // FLAG_CHANGED cleared, even when the value did not change.
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
             // Observers are told last, so they read the final value with the flag already cleared.
             // Moving this call above the assignment would let them see the old state.
             me.AttributeInformObservers(attr, idx);
@@ -42,7 +41,7 @@ namespace DeviceDriver.AttributeComputation
             else
                 ((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = false;
             // Cleared on every run, matching the X method of this entry.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.MASK_EvalguiModify);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
             // Same ordering as the X method: notify only after the value and flags are final.
             me.AttributeInformObservers(attr, idx);
         }
@@ -56,7 +55,7 @@ namespace DeviceDriver.AttributeComputation
                 ((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = true;
             else
                 ((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = false;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.MASK_EvalguiModify);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -68,7 +67,7 @@ namespace DeviceDriver.AttributeComputation
                 ((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = true;
             else
                 ((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = false;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.MASK_EvalguiModify);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -80,7 +79,7 @@ namespace DeviceDriver.AttributeComputation
                 ((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = true;
             else
                 ((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = false;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.MASK_EvalguiModify);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -92,7 +91,7 @@ namespace DeviceDriver.AttributeComputation
                 ((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = true;
             else
                 ((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = false;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.MASK_EvalguiModify);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -104,7 +103,7 @@ namespace DeviceDriver.AttributeComputation
                 ((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = true;
             else
                 ((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = false;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.MASK_EvalguiModify);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -117,7 +116,7 @@ namespace DeviceDriver.AttributeComputation
                 ((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = true;
             else
                 ((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = false;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.MASK_EvalguiModify);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -130,7 +129,7 @@ namespace DeviceDriver.AttributeComputation
                 ((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = true;
             else
                 ((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = false;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.MASK_EvalguiModify);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -142,7 +141,7 @@ namespace DeviceDriver.AttributeComputation
                 ((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = true;
             else
                 ((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = false;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.MASK_EvalguiModify);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -154,7 +153,7 @@ namespace DeviceDriver.AttributeComputation
                 ((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = true;
             else
                 ((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = false;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.MASK_EvalguiModify);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -166,7 +165,7 @@ namespace DeviceDriver.AttributeComputation
                 ((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = true;
             else
                 ((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = false;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.MASK_EvalguiModify);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -179,7 +178,7 @@ namespace DeviceDriver.AttributeComputation
                 ((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = true;
             else
                 ((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = false;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.MASK_EvalguiModify);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -191,7 +190,7 @@ namespace DeviceDriver.AttributeComputation
                 ((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = true;
             else
                 ((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = false;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.MASK_EvalguiModify);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -203,7 +202,7 @@ namespace DeviceDriver.AttributeComputation
                 ((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = true;
             else
                 ((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = false;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.MASK_EvalguiModify);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -215,7 +214,7 @@ namespace DeviceDriver.AttributeComputation
                 ((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = true;
             else
                 ((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = false;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.MASK_EvalguiModify);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -227,7 +226,7 @@ namespace DeviceDriver.AttributeComputation
                 ((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = true;
             else
                 ((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = false;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.MASK_EvalguiModify);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -239,7 +238,7 @@ namespace DeviceDriver.AttributeComputation
                 ((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = true;
             else
                 ((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = false;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.MASK_EvalguiModify);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -251,7 +250,7 @@ namespace DeviceDriver.AttributeComputation
                 ((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = true;
             else
                 ((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = false;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.MASK_EvalguiModify);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -263,7 +262,7 @@ namespace DeviceDriver.AttributeComputation
                 ((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = true;
             else
                 ((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = false;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.MASK_EvalguiModify);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -275,7 +274,7 @@ namespace DeviceDriver.AttributeComputation
                 ((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = true;
             else
                 ((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = false;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.MASK_EvalguiModify);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -287,7 +286,7 @@ namespace DeviceDriver.AttributeComputation
                 ((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = true;
             else
                 ((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = false;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.MASK_EvalguiModify);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -299,7 +298,7 @@ namespace DeviceDriver.AttributeComputation
                 ((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = true;
             else
                 ((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = false;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.MASK_EvalguiModify);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -311,7 +310,7 @@ namespace DeviceDriver.AttributeComputation
                 ((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = true;
             else
                 ((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = false;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.MASK_EvalguiModify);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -323,7 +322,7 @@ namespace DeviceDriver.AttributeComputation
                 ((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = true;
             else
                 ((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = false;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.MASK_EvalguiModify);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -335,7 +334,7 @@ namespace DeviceDriver.AttributeComputation
                 ((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = true;
             else
                 ((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = false;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.MASK_EvalguiModify);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -347,7 +346,7 @@ namespace DeviceDriver.AttributeComputation
                 ((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = true;
             else
                 ((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = false;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.MASK_EvalguiModify);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -359,7 +358,7 @@ namespace DeviceDriver.AttributeComputation
                 ((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = true;
             else
                 ((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = false;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.MASK_EvalguiModify);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -371,7 +370,7 @@ namespace DeviceDriver.AttributeComputation
                 ((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = true;
             else
                 ((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = false;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.MASK_EvalguiModify);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -383,7 +382,7 @@ namespace DeviceDriver.AttributeComputation
                 ((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = true;
             else
                 ((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = false;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.MASK_EvalguiModify);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -397,7 +396,7 @@ namespace DeviceDriver.AttributeComputation
                 ((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = true;
             else
                 ((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = false;
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.MASK_EvalguiModify);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -411,7 +410,7 @@ namespace DeviceDriver.AttributeComputation
             else
                 ((DeviceDriver.Types.CAttrValueBoolean)(me.AttributeGetValue(attr, idx))).value = false;
             // Cleared after the value is set, as in every other method of this range.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.MASK_EvalguiModify);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
             // Observers are notified last, after the value and flags are final.
             me.AttributeInformObservers(attr, idx);
         }

@@ -105,7 +105,7 @@ namespace DeviceDriver.AttributeComputation
       if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM48_DOWNLOAD_OVERWRITE_SELECTION, idx)).value != 0) ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(220, 221, tListItemFlags.listItemFlags_NotVisible );
       // The flag is cleared only after every range has been evaluated, so the attribute is not
       // marked as having its menu items placed while the visibility list is still being built.
-      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attributeFlags_HasAndUses_MenuItems_NotInMenuLevel_Yet );
+      me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.FLAG_CHANGED );
       // Observers are told last, once the visibility flags and attribute flags are final, so they
       // never read a half-updated list. This runs even when nothing changed, so observers must
       // tolerate a notification with no difference.

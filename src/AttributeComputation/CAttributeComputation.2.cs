@@ -39,15 +39,15 @@ namespace DeviceDriver.AttributeComputation
 			// status is 3 or 4. Any other locking status leaves it enabled. Each parameter is read
 			// with the same idx, so online and offline copies are never mixed within one decision.
 			if ((((E_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((E_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((BE_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam___discrete_output_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)) && (((E_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 3 || ((E_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 4) || ((E_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-				((HS_ATTR)me.AttributeGetValue(attr, idx)).value = HS.disabled;
+				((HS_ATTR)me.AttributeGetValue(attr, idx)).value = HS.READ_ONLY;
 			else
-				((HS_ATTR)me.AttributeGetValue(attr, idx)).value = HS.enabled;
+				((HS_ATTR)me.AttributeGetValue(attr, idx)).value = HS.READ_WRITE;
 
 			// The dirty flag is cleared before observers are told, so an observer that reads the
 			// attribute sees the value just computed and does not trigger another compute.
 			// Swapping these two calls could let a notified observer see the attribute still
 			// marked dirty.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.dirty);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
 			// Observers are notified on both branches, even when the handling value has not
 			// changed. Callers may rely on a notification after every compute.
 			me.AttributeInformObservers(attr, idx);
@@ -63,11 +63,11 @@ namespace DeviceDriver.AttributeComputation
 		{
 
 			if ((((E_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((E_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((BE_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam___discrete_output_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)) && (((E_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 3 || ((E_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 4) || ((E_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-				((HS_ATTR)me.AttributeGetValue(attr, idx)).value = HS.disabled;
+				((HS_ATTR)me.AttributeGetValue(attr, idx)).value = HS.READ_ONLY;
 			else
-				((HS_ATTR)me.AttributeGetValue(attr, idx)).value = HS.enabled;
+				((HS_ATTR)me.AttributeGetValue(attr, idx)).value = HS.READ_WRITE;
 
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.dirty);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -80,11 +80,11 @@ namespace DeviceDriver.AttributeComputation
 		{
 
 			if ((((E_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((E_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((BE_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam___discrete_output_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)) && (((E_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 3 || ((E_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 4) || ((E_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-				((HS_ATTR)me.AttributeGetValue(attr, idx)).value = HS.disabled;
+				((HS_ATTR)me.AttributeGetValue(attr, idx)).value = HS.READ_ONLY;
 			else
-				((HS_ATTR)me.AttributeGetValue(attr, idx)).value = HS.enabled;
+				((HS_ATTR)me.AttributeGetValue(attr, idx)).value = HS.READ_WRITE;
 
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.dirty);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -97,11 +97,11 @@ namespace DeviceDriver.AttributeComputation
 		{
 
 			if ((((E_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((E_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((BE_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam___discrete_output_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)) && (((E_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 3 || ((E_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 4) || ((E_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-				((HS_ATTR)me.AttributeGetValue(attr, idx)).value = HS.disabled;
+				((HS_ATTR)me.AttributeGetValue(attr, idx)).value = HS.READ_ONLY;
 			else
-				((HS_ATTR)me.AttributeGetValue(attr, idx)).value = HS.enabled;
+				((HS_ATTR)me.AttributeGetValue(attr, idx)).value = HS.READ_WRITE;
 
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.dirty);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -114,11 +114,11 @@ namespace DeviceDriver.AttributeComputation
 		{
 
 			if ((((E_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((E_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((BE_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam___discrete_output_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)) && (((E_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 3 || ((E_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 4) || ((E_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-				((HS_ATTR)me.AttributeGetValue(attr, idx)).value = HS.disabled;
+				((HS_ATTR)me.AttributeGetValue(attr, idx)).value = HS.READ_ONLY;
 			else
-				((HS_ATTR)me.AttributeGetValue(attr, idx)).value = HS.enabled;
+				((HS_ATTR)me.AttributeGetValue(attr, idx)).value = HS.READ_WRITE;
 
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.dirty);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -131,11 +131,11 @@ namespace DeviceDriver.AttributeComputation
 		{
 
 			if ((((E_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((E_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((BE_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam___discrete_output_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)) && (((E_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 3 || ((E_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 4) || ((E_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-				((HS_ATTR)me.AttributeGetValue(attr, idx)).value = HS.disabled;
+				((HS_ATTR)me.AttributeGetValue(attr, idx)).value = HS.READ_ONLY;
 			else
-				((HS_ATTR)me.AttributeGetValue(attr, idx)).value = HS.enabled;
+				((HS_ATTR)me.AttributeGetValue(attr, idx)).value = HS.READ_WRITE;
 
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.dirty);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -148,11 +148,11 @@ namespace DeviceDriver.AttributeComputation
 		{
 
 			if ((((E_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((E_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((BE_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam___discrete_output_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)) && (((E_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 3 || ((E_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 4) || ((E_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-				((HS_ATTR)me.AttributeGetValue(attr, idx)).value = HS.disabled;
+				((HS_ATTR)me.AttributeGetValue(attr, idx)).value = HS.READ_ONLY;
 			else
-				((HS_ATTR)me.AttributeGetValue(attr, idx)).value = HS.enabled;
+				((HS_ATTR)me.AttributeGetValue(attr, idx)).value = HS.READ_WRITE;
 
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.dirty);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -165,11 +165,11 @@ namespace DeviceDriver.AttributeComputation
 		{
 
 			if ((((E_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((E_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((BE_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam___discrete_output_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)) && (((E_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 3 || ((E_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 4) || ((E_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-				((HS_ATTR)me.AttributeGetValue(attr, idx)).value = HS.disabled;
+				((HS_ATTR)me.AttributeGetValue(attr, idx)).value = HS.READ_ONLY;
 			else
-				((HS_ATTR)me.AttributeGetValue(attr, idx)).value = HS.enabled;
+				((HS_ATTR)me.AttributeGetValue(attr, idx)).value = HS.READ_WRITE;
 
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.dirty);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -181,11 +181,11 @@ namespace DeviceDriver.AttributeComputation
 		{
 
 			if ((((E_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((E_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((BE_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam___discrete_output_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)) && (((E_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 3 || ((E_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 4) || ((E_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-				((HS_ATTR)me.AttributeGetValue(attr, idx)).value = HS.disabled;
+				((HS_ATTR)me.AttributeGetValue(attr, idx)).value = HS.READ_ONLY;
 			else
-				((HS_ATTR)me.AttributeGetValue(attr, idx)).value = HS.enabled;
+				((HS_ATTR)me.AttributeGetValue(attr, idx)).value = HS.READ_WRITE;
 
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.dirty);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -197,11 +197,11 @@ namespace DeviceDriver.AttributeComputation
 		{
 
 			if ((((E_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((E_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((BE_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam___discrete_output_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)) && (((E_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 3 || ((E_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 4) || ((E_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-				((HS_ATTR)me.AttributeGetValue(attr, idx)).value = HS.disabled;
+				((HS_ATTR)me.AttributeGetValue(attr, idx)).value = HS.READ_ONLY;
 			else
-				((HS_ATTR)me.AttributeGetValue(attr, idx)).value = HS.enabled;
+				((HS_ATTR)me.AttributeGetValue(attr, idx)).value = HS.READ_WRITE;
 
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.dirty);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -214,11 +214,11 @@ namespace DeviceDriver.AttributeComputation
 		{
 
 			if ((((E_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((E_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((BE_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam___discrete_output_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)) && (((E_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 3 || ((E_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 4) || ((E_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-				((HS_ATTR)me.AttributeGetValue(attr, idx)).value = HS.disabled;
+				((HS_ATTR)me.AttributeGetValue(attr, idx)).value = HS.READ_ONLY;
 			else
-				((HS_ATTR)me.AttributeGetValue(attr, idx)).value = HS.enabled;
+				((HS_ATTR)me.AttributeGetValue(attr, idx)).value = HS.READ_WRITE;
 
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.dirty);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -230,11 +230,11 @@ namespace DeviceDriver.AttributeComputation
 		{
 
 			if ((((E_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((E_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((BE_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam___discrete_output_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)) && (((E_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 3 || ((E_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 4) || ((E_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-				((HS_ATTR)me.AttributeGetValue(attr, idx)).value = HS.disabled;
+				((HS_ATTR)me.AttributeGetValue(attr, idx)).value = HS.READ_ONLY;
 			else
-				((HS_ATTR)me.AttributeGetValue(attr, idx)).value = HS.enabled;
+				((HS_ATTR)me.AttributeGetValue(attr, idx)).value = HS.READ_WRITE;
 
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.dirty);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -252,11 +252,11 @@ namespace DeviceDriver.AttributeComputation
 			// for another block, its own mode parameter has to replace this one, or its handling
 			// will follow an unrelated block's mode.
 			if ((((E_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((E_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((BE_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam___pressure_cal_basic_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)) && (((E_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 3 || ((E_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 4) || ((E_ATTR)me.m_DeviceInteraction.DevParameterGetValue(PAR.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-				((HS_ATTR)me.AttributeGetValue(attr, idx)).value = HS.disabled;
+				((HS_ATTR)me.AttributeGetValue(attr, idx)).value = HS.READ_ONLY;
 			else
-				((HS_ATTR)me.AttributeGetValue(attr, idx)).value = HS.enabled;
+				((HS_ATTR)me.AttributeGetValue(attr, idx)).value = HS.READ_WRITE;
 
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.dirty);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
 			me.AttributeInformObservers(attr, idx);
 		}
 

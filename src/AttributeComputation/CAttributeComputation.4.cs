@@ -1,13 +1,8 @@
 using System.Xml.Schema;
 using DeviceDriver.Types;
-using CounterWrapper;
 using SDKFFPROTOCOLLib;
-using AttributeComputationAPI;
-using CWBaseDefinitions;
 using DeviceDriverAccess;
-using DeviceDriver.Miscellaneous;
 using DeviceDriver.DeviceInteraction;
-using SDKTYPELIBLib;
 using System.Security.Cryptography;
 using Types;
 
@@ -16,7 +11,7 @@ namespace DeviceDriver.AttributeComputation
 	public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
 	{
 		/// <summary>
-		/// Sets the handling of this table Y entry to fromStore or local from the data set state,
+		/// Sets the handling of this table Y entry to READ_ONLY or READ_WRITE from the data set state,
 		/// the write lock, the status locking, the operating mode, the table mode and the download
 		/// state. The same rule is repeated for every X and Y entry below, so a change to the rule
 		/// has to be made in all of them to keep the entries consistent.
@@ -26,17 +21,17 @@ namespace DeviceDriver.AttributeComputation
 			// Because && binds tighter than ||, this reads as ((DATASETSTATE == 0 || WRITE_LOCK ==
 			// 1) && (STATUS_LOCKING is 3 or 4, with OPERATING_MODE == 1 and
 			// LINEARISATION_TABLE_MODE == 2)) || DOWNLOAD_ACTIVE == 1. An active download
-			// therefore forces fromStore whatever the other parameters hold. Adding parentheses
+			// therefore forces READ_ONLY whatever the other parameters hold. Adding parentheses
 			// around the last || would change the result.
 			if ((((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)) as CAttrValueEnum1).value == 0 || ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)) as CAttrValueEnum1).value == 1) && (((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)) as CAttrValueEnum1).value == 3 && ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx)) as CAttrValueEnum1).value == 1 && ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE, idx)) as CAttrValueEnum1).value == 2 || ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)) as CAttrValueEnum1).value == 4 && ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx)) as CAttrValueEnum1).value == 1 && ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE, idx)) as CAttrValueEnum1).value == 2) || ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)) as CAttrValueEnum1).value == 1)
-				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.fromStore;
+				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.READ_ONLY;
 			else
-				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.local;
+				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.READ_WRITE;
 
-			// The hasChanged flag is cleared after the new handling is stored and before observers
+			// The FLAG_CHANGED flag is cleared after the new handling is stored and before observers
 			// are told. Observers therefore see the recomputed value without a pending-change
 			// mark.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.hasChanged);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
 			// Observers are informed even when the handling ends up the same as before.
 			me.AttributeInformObservers(attr, idx);
 		}
@@ -49,13 +44,13 @@ namespace DeviceDriver.AttributeComputation
 			// Identical condition to the Y entry handling above. Download active overrides the
 			// rest, and status locking 3 or 4 only counts with operating mode 1 and table mode 2.
 			if ((((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)) as CAttrValueEnum1).value == 0 || ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)) as CAttrValueEnum1).value == 1) && (((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)) as CAttrValueEnum1).value == 3 && ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx)) as CAttrValueEnum1).value == 1 && ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE, idx)) as CAttrValueEnum1).value == 2 || ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)) as CAttrValueEnum1).value == 4 && ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx)) as CAttrValueEnum1).value == 1 && ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE, idx)) as CAttrValueEnum1).value == 2) || ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)) as CAttrValueEnum1).value == 1)
-				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.fromStore;
+				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.READ_ONLY;
 			else
-				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.local;
+				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.READ_WRITE;
 
 			// The flag is cleared before notification, as in the other handlers, so that observers
 			// see the settled state.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.hasChanged);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -67,12 +62,12 @@ namespace DeviceDriver.AttributeComputation
 		{
 			// Same grouping as the other handlers: the download check stands outside the && chain.
 			if ((((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)) as CAttrValueEnum1).value == 0 || ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)) as CAttrValueEnum1).value == 1) && (((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)) as CAttrValueEnum1).value == 3 && ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx)) as CAttrValueEnum1).value == 1 && ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE, idx)) as CAttrValueEnum1).value == 2 || ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)) as CAttrValueEnum1).value == 4 && ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx)) as CAttrValueEnum1).value == 1 && ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE, idx)) as CAttrValueEnum1).value == 2) || ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)) as CAttrValueEnum1).value == 1)
-				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.fromStore;
+				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.READ_ONLY;
 			else
-				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.local;
+				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.READ_WRITE;
 
 			// The flag is cleared before observers are told.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.hasChanged);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -84,12 +79,12 @@ namespace DeviceDriver.AttributeComputation
 			// Same condition as the other entries. The locking and mode checks matter only when
 			// the data set state is 0 or the write lock is 1.
 			if ((((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)) as CAttrValueEnum1).value == 0 || ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)) as CAttrValueEnum1).value == 1) && (((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)) as CAttrValueEnum1).value == 3 && ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx)) as CAttrValueEnum1).value == 1 && ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE, idx)) as CAttrValueEnum1).value == 2 || ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)) as CAttrValueEnum1).value == 4 && ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx)) as CAttrValueEnum1).value == 1 && ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE, idx)) as CAttrValueEnum1).value == 2) || ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)) as CAttrValueEnum1).value == 1)
-				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.fromStore;
+				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.READ_ONLY;
 			else
-				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.local;
+				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.READ_WRITE;
 
 			// The flag is cleared before notification.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.hasChanged);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -98,14 +93,14 @@ namespace DeviceDriver.AttributeComputation
 		/// </summary>
 		private static void StartCompute_attrIdx___pressure_cal_basic_0_PARAM65_LIN_TAB_X_Y_VALUE_92_E_LIN_TAB_Y_VALUE_9_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 		{
-			// Same condition. An active download alone yields fromStore.
+			// Same condition. An active download alone yields READ_ONLY.
 			if ((((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)) as CAttrValueEnum1).value == 0 || ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)) as CAttrValueEnum1).value == 1) && (((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)) as CAttrValueEnum1).value == 3 && ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx)) as CAttrValueEnum1).value == 1 && ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE, idx)) as CAttrValueEnum1).value == 2 || ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)) as CAttrValueEnum1).value == 4 && ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx)) as CAttrValueEnum1).value == 1 && ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE, idx)) as CAttrValueEnum1).value == 2) || ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)) as CAttrValueEnum1).value == 1)
-				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.fromStore;
+				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.READ_ONLY;
 			else
-				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.local;
+				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.READ_WRITE;
 
 			// The flag is cleared before observers are told.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.hasChanged);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -116,12 +111,12 @@ namespace DeviceDriver.AttributeComputation
 		{
 			// Same condition as the other entries, with the same precedence of && over ||.
 			if ((((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)) as CAttrValueEnum1).value == 0 || ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)) as CAttrValueEnum1).value == 1) && (((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)) as CAttrValueEnum1).value == 3 && ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx)) as CAttrValueEnum1).value == 1 && ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE, idx)) as CAttrValueEnum1).value == 2 || ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)) as CAttrValueEnum1).value == 4 && ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx)) as CAttrValueEnum1).value == 1 && ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE, idx)) as CAttrValueEnum1).value == 2) || ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)) as CAttrValueEnum1).value == 1)
-				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.fromStore;
+				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.READ_ONLY;
 			else
-				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.local;
+				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.READ_WRITE;
 
 			// The flag is cleared before notification.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.hasChanged);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -133,12 +128,12 @@ namespace DeviceDriver.AttributeComputation
 			// Same condition. Status locking values other than 3 and 4 fall through to local
 			// unless a download is active.
 			if ((((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)) as CAttrValueEnum1).value == 0 || ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)) as CAttrValueEnum1).value == 1) && (((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)) as CAttrValueEnum1).value == 3 && ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx)) as CAttrValueEnum1).value == 1 && ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE, idx)) as CAttrValueEnum1).value == 2 || ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)) as CAttrValueEnum1).value == 4 && ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx)) as CAttrValueEnum1).value == 1 && ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE, idx)) as CAttrValueEnum1).value == 2) || ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)) as CAttrValueEnum1).value == 1)
-				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.fromStore;
+				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.READ_ONLY;
 			else
-				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.local;
+				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.READ_WRITE;
 
 			// The flag is cleared before observers are told.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.hasChanged);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -149,12 +144,12 @@ namespace DeviceDriver.AttributeComputation
 		{
 			// Same condition as the other entries.
 			if ((((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)) as CAttrValueEnum1).value == 0 || ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)) as CAttrValueEnum1).value == 1) && (((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)) as CAttrValueEnum1).value == 3 && ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx)) as CAttrValueEnum1).value == 1 && ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE, idx)) as CAttrValueEnum1).value == 2 || ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)) as CAttrValueEnum1).value == 4 && ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx)) as CAttrValueEnum1).value == 1 && ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE, idx)) as CAttrValueEnum1).value == 2) || ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)) as CAttrValueEnum1).value == 1)
-				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.fromStore;
+				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.READ_ONLY;
 			else
-				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.local;
+				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.READ_WRITE;
 
 			// The flag is cleared before notification.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.hasChanged);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -163,14 +158,14 @@ namespace DeviceDriver.AttributeComputation
 		/// </summary>
 		private static void StartCompute_attrIdx___pressure_cal_basic_0_PARAM67_LIN_TAB_X_Y_VALUE_112_E_LIN_TAB_Y_VALUE_11_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 		{
-			// Same condition. Download active forces fromStore.
+			// Same condition. Download active forces READ_ONLY.
 			if ((((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)) as CAttrValueEnum1).value == 0 || ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)) as CAttrValueEnum1).value == 1) && (((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)) as CAttrValueEnum1).value == 3 && ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx)) as CAttrValueEnum1).value == 1 && ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE, idx)) as CAttrValueEnum1).value == 2 || ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)) as CAttrValueEnum1).value == 4 && ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx)) as CAttrValueEnum1).value == 1 && ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE, idx)) as CAttrValueEnum1).value == 2) || ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)) as CAttrValueEnum1).value == 1)
-				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.fromStore;
+				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.READ_ONLY;
 			else
-				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.local;
+				(me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.READ_WRITE;
 
 			// The flag is cleared before observers are told.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.hasChanged);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
 			me.AttributeInformObservers(attr, idx);
 		}
 	}

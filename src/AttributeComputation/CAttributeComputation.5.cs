@@ -1,12 +1,5 @@
-using DeviceDriver.BackPlane;
-using DeviceDriver.DDMethodSupport;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.Import;
-using DeviceDriver.Interface_Manager;
-using DeviceDriver.Persistence;
 using DeviceDriver.Types;
-using CWBaseDefinitions;
-using DeviceDriver.Notification;
 using System.Xml.XPath;
 using Types;
 namespace DeviceDriver.AttributeComputation
@@ -42,12 +35,12 @@ namespace DeviceDriver.AttributeComputation
 	((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE ,idx)).value==(byte)1&&
 	((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE ,idx)).value==(byte)2)||
 	((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE ,idx)).value==(byte)1)
-		((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = (eHandling.Handling_off);
+		((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = (eHandling.READ_ONLY);
 		else
-		((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = (eHandling.Handling_rw);
+		((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = (eHandling.READ_WRITE);
 		// The dirty bit is cleared only after the new handling has been stored, so the attribute
 		// is marked settled for this idx whichever branch ran.
-		me.AttributeDelFlags(attr, idx, tAttributeFlags.DIRTYBIT);
+		me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
 		// Observers are told last, so they read both the final handling value and the cleared
 		// dirty bit. Moving this call above either step would let them see a stale state.
 		me.AttributeInformObservers(attr, idx);
@@ -72,11 +65,11 @@ namespace DeviceDriver.AttributeComputation
 	((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE ,idx)).value==(byte)1&&
 	((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE ,idx)).value==(byte)2)||
 	((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE ,idx)).value==(byte)1)
-		((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = (eHandling.Handling_off);
+		((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = (eHandling.READ_ONLY);
 		else
-		((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = (eHandling.Handling_rw);
+		((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = (eHandling.READ_WRITE);
 		// Cleared after the value is set, as in the other table entries.
-		me.AttributeDelFlags(attr, idx, tAttributeFlags.DIRTYBIT);
+		me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
 		me.AttributeInformObservers(attr, idx);
 		}
 		/// <summary>
@@ -100,11 +93,11 @@ namespace DeviceDriver.AttributeComputation
 	((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE ,idx)).value==(byte)1&&
 	((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE ,idx)).value==(byte)2)||
 	((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE ,idx)).value==(byte)1)
-		((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = (eHandling.Handling_off);
+		((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = (eHandling.READ_ONLY);
 		else
-		((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = (eHandling.Handling_rw);
+		((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = (eHandling.READ_WRITE);
 		// Clear before notifying, matching every other entry.
-		me.AttributeDelFlags(attr, idx, tAttributeFlags.DIRTYBIT);
+		me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
 		me.AttributeInformObservers(attr, idx);
 		}
 		/// <summary>
@@ -126,11 +119,11 @@ namespace DeviceDriver.AttributeComputation
 	((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE ,idx)).value==(byte)1&&
 	((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE ,idx)).value==(byte)2)||
 	((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE ,idx)).value==(byte)1)
-		((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = (eHandling.Handling_off);
+		((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = (eHandling.READ_ONLY);
 		else
-		((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = (eHandling.Handling_rw);
+		((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = (eHandling.READ_WRITE);
 		// Clear before notifying, matching every other entry.
-		me.AttributeDelFlags(attr, idx, tAttributeFlags.DIRTYBIT);
+		me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
 		me.AttributeInformObservers(attr, idx);
 		}
 		/// <summary>
@@ -153,11 +146,11 @@ namespace DeviceDriver.AttributeComputation
 	((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE ,idx)).value==(byte)1&&
 	((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE ,idx)).value==(byte)2)||
 	((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE ,idx)).value==(byte)1)
-		((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = (eHandling.Handling_off);
+		((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = (eHandling.READ_ONLY);
 		else
-		((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = (eHandling.Handling_rw);
+		((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = (eHandling.READ_WRITE);
 		// Clear before notifying, matching every other entry.
-		me.AttributeDelFlags(attr, idx, tAttributeFlags.DIRTYBIT);
+		me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
 		me.AttributeInformObservers(attr, idx);
 		}
 		/// <summary>
@@ -178,11 +171,11 @@ namespace DeviceDriver.AttributeComputation
 	((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE ,idx)).value==(byte)1&&
 	((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE ,idx)).value==(byte)2)||
 	((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE ,idx)).value==(byte)1)
-		((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = (eHandling.Handling_off);
+		((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = (eHandling.READ_ONLY);
 		else
-		((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = (eHandling.Handling_rw);
+		((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = (eHandling.READ_WRITE);
 		// Clear before notifying, matching every other entry.
-		me.AttributeDelFlags(attr, idx, tAttributeFlags.DIRTYBIT);
+		me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
 		me.AttributeInformObservers(attr, idx);
 		}
 		/// <summary>
@@ -204,11 +197,11 @@ namespace DeviceDriver.AttributeComputation
 	((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE ,idx)).value==(byte)1&&
 	((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE ,idx)).value==(byte)2)||
 	((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE ,idx)).value==(byte)1)
-		((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = (eHandling.Handling_off);
+		((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = (eHandling.READ_ONLY);
 		else
-		((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = (eHandling.Handling_rw);
+		((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = (eHandling.READ_WRITE);
 		// Clear before notifying, matching every other entry.
-		me.AttributeDelFlags(attr, idx, tAttributeFlags.DIRTYBIT);
+		me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
 		me.AttributeInformObservers(attr, idx);
 		}
 		/// <summary>
@@ -229,11 +222,11 @@ namespace DeviceDriver.AttributeComputation
 	((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE ,idx)).value==(byte)1&&
 	((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE ,idx)).value==(byte)2)||
 	((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE ,idx)).value==(byte)1)
-		((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = (eHandling.Handling_off);
+		((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = (eHandling.READ_ONLY);
 		else
-		((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = (eHandling.Handling_rw);
+		((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = (eHandling.READ_WRITE);
 		// Clear before notifying, matching every other entry.
-		me.AttributeDelFlags(attr, idx, tAttributeFlags.DIRTYBIT);
+		me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
 		me.AttributeInformObservers(attr, idx);
 		}
 		/// <summary>
@@ -255,11 +248,11 @@ namespace DeviceDriver.AttributeComputation
 	((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE ,idx)).value==(byte)1&&
 	((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE ,idx)).value==(byte)2)||
 	((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE ,idx)).value==(byte)1)
-		((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = (eHandling.Handling_off);
+		((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = (eHandling.READ_ONLY);
 		else
-		((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = (eHandling.Handling_rw);
+		((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = (eHandling.READ_WRITE);
 		// Clear before notifying, matching every other entry.
-		me.AttributeDelFlags(attr, idx, tAttributeFlags.DIRTYBIT);
+		me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
 		me.AttributeInformObservers(attr, idx);
 		}
 	}

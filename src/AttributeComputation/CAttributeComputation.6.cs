@@ -1,10 +1,6 @@
 using DeviceDriver.Types;
 using DeviceDriver.DeviceInteraction;
 using DeviceDriver.AttributeComputation;
-using DeviceDriver.Logger;
-using CWBaseDefinitions;
-using DeviceDriver.Types.EvaluatedValues;
-using DeviceDriver.DeviceDriverAccess;
 
 
 namespace DeviceDriver.AttributeComputation {
@@ -42,13 +38,13 @@ namespace DeviceDriver.AttributeComputation {
 				(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx)).value == 1) &&
 				(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE, idx)).value == 2)))  ||
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1 ) 
-			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value =	global::Types.eHandling.eVisibleAreaReservedAccess;
-			else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value =	global::Types.eHandling.eVisibleAreaCurrentAccess;
+			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value =	global::Types.eHandling.READ_ONLY;
+			else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value =	global::Types.eHandling.READ_WRITE;
 			// This line runs only after the handling has been written. If a parameter read, a cast
 			// or the write throws, the exception leaves the method before here. The communication
 			// flag is then not cleared and observers are not informed, since nothing in this
 			// method catches the exception.
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.eCommunicationFlag);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.FLAG_CHANGED);
 			// Observers are told last, after both the new handling and the cleared flag are in
 			// place. The notification therefore follows both changes rather than sitting between
 			// them.
@@ -81,11 +77,11 @@ namespace DeviceDriver.AttributeComputation {
 				(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx)).value == 1) &&
 				(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE, idx)).value == 2)))  ||
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1 ) 
-			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value =	global::Types.eHandling.eVisibleAreaReservedAccess;
-			else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value =	global::Types.eHandling.eVisibleAreaCurrentAccess;
+			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value =	global::Types.eHandling.READ_ONLY;
+			else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value =	global::Types.eHandling.READ_WRITE;
 			// The flag is cleared after both branches, so it is cleared whether the result is
 			// reserved or current access.
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.eCommunicationFlag);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.FLAG_CHANGED);
 			me.AttributeInformObservers(attr, idx);
 		}
 		
@@ -113,9 +109,9 @@ namespace DeviceDriver.AttributeComputation {
 				(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx)).value == 1) &&
 				(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE, idx)).value == 2)))  ||
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1 ) 
-			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value =	global::Types.eHandling.eVisibleAreaReservedAccess;
-			else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value =	global::Types.eHandling.eVisibleAreaCurrentAccess;
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.eCommunicationFlag);
+			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value =	global::Types.eHandling.READ_ONLY;
+			else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value =	global::Types.eHandling.READ_WRITE;
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.FLAG_CHANGED);
 			// Observers are informed on every call, even when the computed handling equals the one
 			// already held. Nothing here compares the old and new values.
 			me.AttributeInformObservers(attr, idx);
@@ -147,9 +143,9 @@ namespace DeviceDriver.AttributeComputation {
 				(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx)).value == 1) &&
 				(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE, idx)).value == 2)))  ||
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1 ) 
-			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value =	global::Types.eHandling.eVisibleAreaReservedAccess;
-			else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value =	global::Types.eHandling.eVisibleAreaCurrentAccess;
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.eCommunicationFlag);
+			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value =	global::Types.eHandling.READ_ONLY;
+			else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value =	global::Types.eHandling.READ_WRITE;
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.FLAG_CHANGED);
 			me.AttributeInformObservers(attr, idx);
 		}
 		
@@ -178,9 +174,9 @@ namespace DeviceDriver.AttributeComputation {
 				(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx)).value == 1) &&
 				(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE, idx)).value == 2)))  ||
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1 ) 
-			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value =	global::Types.eHandling.eVisibleAreaReservedAccess;
-			else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value =	global::Types.eHandling.eVisibleAreaCurrentAccess;
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.eCommunicationFlag);
+			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value =	global::Types.eHandling.READ_ONLY;
+			else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value =	global::Types.eHandling.READ_WRITE;
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.FLAG_CHANGED);
 			me.AttributeInformObservers(attr, idx);
 		}
 		
@@ -209,9 +205,9 @@ namespace DeviceDriver.AttributeComputation {
 				(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx)).value == 1) &&
 				(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE, idx)).value == 2)))  ||
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1 ) 
-			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value =	global::Types.eHandling.eVisibleAreaReservedAccess;
-			else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value =	global::Types.eHandling.eVisibleAreaCurrentAccess;
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.eCommunicationFlag);
+			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value =	global::Types.eHandling.READ_ONLY;
+			else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value =	global::Types.eHandling.READ_WRITE;
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.FLAG_CHANGED);
 			me.AttributeInformObservers(attr, idx);
 		}
 		
@@ -239,9 +235,9 @@ namespace DeviceDriver.AttributeComputation {
 				(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx)).value == 1) &&
 				(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE, idx)).value == 2)))  ||
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1 ) 
-			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value =	global::Types.eHandling.eVisibleAreaReservedAccess;
-			else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value =	global::Types.eHandling.eVisibleAreaCurrentAccess;
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.eCommunicationFlag);
+			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value =	global::Types.eHandling.READ_ONLY;
+			else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value =	global::Types.eHandling.READ_WRITE;
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.FLAG_CHANGED);
 			me.AttributeInformObservers(attr, idx);
 		}
 		
@@ -270,9 +266,9 @@ namespace DeviceDriver.AttributeComputation {
 				(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx)).value == 1) &&
 				(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE, idx)).value == 2)))  ||
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1 ) 
-			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value =	global::Types.eHandling.eVisibleAreaReservedAccess;
-			else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value =	global::Types.eHandling.eVisibleAreaCurrentAccess;
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.eCommunicationFlag);
+			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value =	global::Types.eHandling.READ_ONLY;
+			else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value =	global::Types.eHandling.READ_WRITE;
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.FLAG_CHANGED);
 			me.AttributeInformObservers(attr, idx);
 		}
 		
@@ -301,9 +297,9 @@ namespace DeviceDriver.AttributeComputation {
 				(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx)).value == 1) &&
 				(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE, idx)).value == 2)))  ||
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1 ) 
-			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value =	global::Types.eHandling.eVisibleAreaReservedAccess;
-			else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value =	global::Types.eHandling.eVisibleAreaCurrentAccess;
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.eCommunicationFlag);
+			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value =	global::Types.eHandling.READ_ONLY;
+			else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value =	global::Types.eHandling.READ_WRITE;
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.FLAG_CHANGED);
 			me.AttributeInformObservers(attr, idx);
 		}
 	}

@@ -1,8 +1,6 @@
 using DeviceDriver.Types;
 using DeviceDriver.DeviceInteraction;
-using CommonKernel;
 using Types;
-using CParameterContainerBaseTypes;
 
 namespace DeviceDriver.AttributeComputation
 {
@@ -34,9 +32,9 @@ if ((( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addo
 else
 (me.AttributeGetValue(attr,idx) as CAttrValueHandling ).value = ( eHandling ) 1;
 
-           // HHT_COMPUTING is cleared only after the handling value has been written, so the
+           // FLAG_CHANGED is cleared only after the handling value has been written, so the
            // attribute never shows as finished while it still holds the old handling.
-           me.AttributeDelFlags(attr,idx,tAttributeFlags.HHT_COMPUTING);
+           me.AttributeDelFlags(attr,idx,tAttributeFlags.FLAG_CHANGED);
            // Observers are notified last, after both the new handling and the cleared flag are in
            // place, so any reader they trigger sees the final state.
            me.AttributeInformObservers(attr,idx);
@@ -66,7 +64,7 @@ else
 
            // Cleared after the handling write, so observers never see a finished flag on a stale
            // value.
-           me.AttributeDelFlags(attr,idx,tAttributeFlags.HHT_COMPUTING);
+           me.AttributeDelFlags(attr,idx,tAttributeFlags.FLAG_CHANGED);
            // Notify only once the value and flags are final.
            me.AttributeInformObservers(attr,idx);
         }
@@ -93,7 +91,7 @@ else
 (me.AttributeGetValue(attr,idx) as CAttrValueHandling ).value = ( eHandling ) 1;
 
            // Cleared after the handling is set.
-           me.AttributeDelFlags(attr,idx,tAttributeFlags.HHT_COMPUTING);
+           me.AttributeDelFlags(attr,idx,tAttributeFlags.FLAG_CHANGED);
            // Observers run after the state is complete.
            me.AttributeInformObservers(attr,idx);
         }
@@ -119,7 +117,7 @@ else
 (me.AttributeGetValue(attr,idx) as CAttrValueHandling ).value = ( eHandling ) 1;
 
            // Cleared after the handling is set.
-           me.AttributeDelFlags(attr,idx,tAttributeFlags.HHT_COMPUTING);
+           me.AttributeDelFlags(attr,idx,tAttributeFlags.FLAG_CHANGED);
            // Observers run after the state is complete.
            me.AttributeInformObservers(attr,idx);
         }
@@ -146,7 +144,7 @@ else
 (me.AttributeGetValue(attr,idx) as CAttrValueHandling ).value = ( eHandling ) 1;
 
            // Cleared after the handling is set.
-           me.AttributeDelFlags(attr,idx,tAttributeFlags.HHT_COMPUTING);
+           me.AttributeDelFlags(attr,idx,tAttributeFlags.FLAG_CHANGED);
            // Observers run after the state is complete.
            me.AttributeInformObservers(attr,idx);
         }
@@ -172,7 +170,7 @@ else
 (me.AttributeGetValue(attr,idx) as CAttrValueHandling ).value = ( eHandling ) 1;
 
            // Cleared after the handling is set.
-           me.AttributeDelFlags(attr,idx,tAttributeFlags.HHT_COMPUTING);
+           me.AttributeDelFlags(attr,idx,tAttributeFlags.FLAG_CHANGED);
            // Observers run after the state is complete.
            me.AttributeInformObservers(attr,idx);
         }
@@ -200,7 +198,7 @@ else
 (me.AttributeGetValue(attr,idx) as CAttrValueHandling ).value = ( eHandling ) 1;
 
            // Cleared after the handling is set.
-           me.AttributeDelFlags(attr,idx,tAttributeFlags.HHT_COMPUTING);
+           me.AttributeDelFlags(attr,idx,tAttributeFlags.FLAG_CHANGED);
            // Observers run after the state is complete.
            me.AttributeInformObservers(attr,idx);
         }
@@ -226,7 +224,7 @@ else
 (me.AttributeGetValue(attr,idx) as CAttrValueHandling ).value = ( eHandling ) 1;
 
            // Cleared after the handling is set.
-           me.AttributeDelFlags(attr,idx,tAttributeFlags.HHT_COMPUTING);
+           me.AttributeDelFlags(attr,idx,tAttributeFlags.FLAG_CHANGED);
            // Observers run after the state is complete.
            me.AttributeInformObservers(attr,idx);
         }
@@ -252,7 +250,7 @@ else
 (me.AttributeGetValue(attr,idx) as CAttrValueHandling ).value = ( eHandling ) 1;
 
            // Cleared after the handling is set.
-           me.AttributeDelFlags(attr,idx,tAttributeFlags.HHT_COMPUTING);
+           me.AttributeDelFlags(attr,idx,tAttributeFlags.FLAG_CHANGED);
            // Observers run after the state is complete.
            me.AttributeInformObservers(attr,idx);
         }

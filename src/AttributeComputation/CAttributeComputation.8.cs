@@ -6,7 +6,7 @@ namespace DeviceDriver.AttributeComputation
 
     // all methods-classes for device attribute- and parameter computation inherit IAttributeComputationDirect_ForDDMethods
     // so get attr value by: (AttrClass)AttributeGetValue(attr, idx) 
-    // and change flags by e.g.: AttributeDelFlags(attr, idx, tAttributeFlags.afCalcBeforeDevAccess)
+    // and change flags by e.g.: AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED)
     //
     // additionally all attribute/parameter methods have access to ...
     //   -> m_DeviceInteraction
@@ -20,15 +20,15 @@ namespace DeviceDriver.AttributeComputation
         /// <summary>
         /// Sets the handling of the Y value of table point 25 to read-write or read-only. The
         /// decision uses the device parameters of the same online/offline index. The method then
-        /// clears afCalcBeforeDevAccess and notifies observers. It is static and works on the
+        /// clears FLAG_CHANGED and notifies observers. It is static and works on the
         /// instance passed in as me.
         /// </summary>
         static void StartCompute_attrIdx___pressure_cal_basic_0_PARAM81_LIN_TAB_X_Y_VALUE_252_E_LIN_TAB_Y_VALUE_25_cil_handling_attr(
             CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
             // Worked example: dataset state 0, locking status 3, operating mode 1, table mode 2
-            // and download active 0 gives read-write. Changing only the table mode to 1 gives
-            // read-only. Setting download active to 1 in that second case gives read-write again.
+            // and download active 0 gives read-only. Changing only the table mode to 1 gives
+            // read-write. Setting download active to 1 in that second case gives read-only again.
             if (
                 ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx) as CAttrValueEnum1).value == 0
                 || (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx) as CAttrValueEnum1).value == 1)
@@ -49,12 +49,12 @@ namespace DeviceDriver.AttributeComputation
                 ||
                 ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx) as CAttrValueEnum1).value == 1)
                 )
-                (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.HANDLING_READ_WRITE;
+                (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.READ_ONLY;
             else
-                (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.HANDLING_READ_ONLY;
+                (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.READ_WRITE;
             // end-customizable
             // not customizable
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.afCalcBeforeDevAccess);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
             // Observers are told only after the new handling is stored and the flag is cleared.
             // Anything reacting to the notice therefore reads the updated value and does not find
             // the attribute still marked for computation.
@@ -92,12 +92,12 @@ namespace DeviceDriver.AttributeComputation
                 ||
                 ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx) as CAttrValueEnum1).value == 1)
                 )
-                (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.HANDLING_READ_WRITE;
+                (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.READ_ONLY;
             else
-                (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.HANDLING_READ_ONLY;
+                (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.READ_WRITE;
             // end-customizable
             // not customizable
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.afCalcBeforeDevAccess);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
             // Notify after clearing the flag, so observers read the handling just stored for this
             // idx.
             me.AttributeInformObservers(attr, idx);
@@ -111,7 +111,7 @@ namespace DeviceDriver.AttributeComputation
         static void StartCompute_attrIdx___pressure_cal_basic_0_PARAM82_LIN_TAB_X_Y_VALUE_262_E_LIN_TAB_Y_VALUE_26_cil_handling_attr(
             CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            // Same rule as the other table points: download active on its own gives read-write.
+            // Same rule as the other table points: download active on its own gives read-only.
             // Otherwise the point needs dataset state 0 or write lock 1, plus locking status 3 or
             // 4 with operating mode 1 and table mode 2.
             if (
@@ -134,12 +134,12 @@ namespace DeviceDriver.AttributeComputation
                 ||
                 ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx) as CAttrValueEnum1).value == 1)
                 )
-                (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.HANDLING_READ_WRITE;
+                (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.READ_ONLY;
             else
-                (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.HANDLING_READ_ONLY;
+                (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.READ_WRITE;
             // end-customizable
             // not customizable
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.afCalcBeforeDevAccess);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
             // Notify after clearing the flag, so observers read the handling just stored for this
             // idx.
             me.AttributeInformObservers(attr, idx);
@@ -155,7 +155,7 @@ namespace DeviceDriver.AttributeComputation
         {
             // The whole condition has the shape (A && B) || D. A is "dataset state 0 or write lock
             // 1", B is the two locking-status branches and D is "download active 1". Because D
-            // sits outside the A && B group, an active download gives read-write on its own,
+            // sits outside the A && B group, an active download gives read-only on its own,
             // whatever the dataset state, write lock, locking status, operating mode or table
             // mode.
             if (
@@ -178,12 +178,12 @@ namespace DeviceDriver.AttributeComputation
                 ||
                 ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx) as CAttrValueEnum1).value == 1)
                 )
-                (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.HANDLING_READ_WRITE;
+                (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.READ_ONLY;
             else
-                (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.HANDLING_READ_ONLY;
+                (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.READ_WRITE;
             // end-customizable
             // not customizable
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.afCalcBeforeDevAccess);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
             // Notify after clearing the flag, so observers read the handling just stored for this
             // idx.
             me.AttributeInformObservers(attr, idx);
@@ -198,7 +198,7 @@ namespace DeviceDriver.AttributeComputation
             CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
             // Same rule as the other table points. With A false and download active 0, the result
-            // is always read-only, whatever the modes are.
+            // is always read-write, whatever the modes are.
             if (
                 ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx) as CAttrValueEnum1).value == 0
                 || (me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx) as CAttrValueEnum1).value == 1)
@@ -219,12 +219,12 @@ namespace DeviceDriver.AttributeComputation
                 ||
                 ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx) as CAttrValueEnum1).value == 1)
                 )
-                (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.HANDLING_READ_WRITE;
+                (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.READ_ONLY;
             else
-                (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.HANDLING_READ_ONLY;
+                (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.READ_WRITE;
             // end-customizable
             // not customizable
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.afCalcBeforeDevAccess);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
             // Notify after clearing the flag, so observers read the handling just stored for this
             // idx.
             me.AttributeInformObservers(attr, idx);
@@ -260,12 +260,12 @@ namespace DeviceDriver.AttributeComputation
                 ||
                 ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx) as CAttrValueEnum1).value == 1)
                 )
-                (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.HANDLING_READ_WRITE;
+                (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.READ_ONLY;
             else
-                (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.HANDLING_READ_ONLY;
+                (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.READ_WRITE;
             // end-customizable
             // not customizable
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.afCalcBeforeDevAccess);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
             // Notify after clearing the flag, so observers read the handling just stored for this
             // idx.
             me.AttributeInformObservers(attr, idx);
@@ -301,12 +301,12 @@ namespace DeviceDriver.AttributeComputation
                 ||
                 ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx) as CAttrValueEnum1).value == 1)
                 )
-                (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.HANDLING_READ_WRITE;
+                (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.READ_ONLY;
             else
-                (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.HANDLING_READ_ONLY;
+                (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.READ_WRITE;
             // end-customizable
             // not customizable
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.afCalcBeforeDevAccess);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
             // Notify after clearing the flag, so observers read the handling just stored for this
             // idx.
             me.AttributeInformObservers(attr, idx);
@@ -342,12 +342,12 @@ namespace DeviceDriver.AttributeComputation
                 ||
                 ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx) as CAttrValueEnum1).value == 1)
                 )
-                (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.HANDLING_READ_WRITE;
+                (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.READ_ONLY;
             else
-                (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.HANDLING_READ_ONLY;
+                (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.READ_WRITE;
             // end-customizable
             // not customizable
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.afCalcBeforeDevAccess);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
             // Notify after clearing the flag, so observers read the handling just stored for this
             // idx.
             me.AttributeInformObservers(attr, idx);
@@ -383,12 +383,12 @@ namespace DeviceDriver.AttributeComputation
                 ||
                 ((me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx) as CAttrValueEnum1).value == 1)
                 )
-                (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.HANDLING_READ_WRITE;
+                (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.READ_ONLY;
             else
-                (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.HANDLING_READ_ONLY;
+                (me.AttributeGetValue(attr, idx) as CAttrValueHandling).value = eHandling.READ_WRITE;
             // end-customizable
             // not customizable
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.afCalcBeforeDevAccess);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
             // Notify after clearing the flag, so observers read the handling just stored for this
             // idx.
             me.AttributeInformObservers(attr, idx);

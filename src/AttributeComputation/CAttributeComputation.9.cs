@@ -1,7 +1,6 @@
 using DeviceDriver.DeviceInteraction;
 using DeviceDriver.Types;
 using Types;
-using SDKTYPELIBLib;
 using SDKFFPROTOCOLLib;
 
 namespace DeviceDriver.AttributeComputation
@@ -38,7 +37,7 @@ namespace DeviceDriver.AttributeComputation
 			
 			// Clear the invalid flag before notifying, so observers that read the attribute during
 			// notification find the newly computed value marked valid.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTRFLAG_INVAL);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
 			// Runs on both branches, so observers are told even when the handling value did not
 			// change.
 			me.AttributeInformObservers(attr, idx);
@@ -68,7 +67,7 @@ namespace DeviceDriver.AttributeComputation
 			
 			// Clear the invalid flag before informing observers, as in the other handlers of this
 			// file.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTRFLAG_INVAL);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -91,7 +90,7 @@ namespace DeviceDriver.AttributeComputation
 			else
 			 ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.READ_WRITE;
 			
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTRFLAG_INVAL);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -112,7 +111,7 @@ namespace DeviceDriver.AttributeComputation
 			else
 			 ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.READ_WRITE;
 			
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTRFLAG_INVAL);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -138,7 +137,7 @@ namespace DeviceDriver.AttributeComputation
 			else
 			 ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.READ_WRITE;
 			
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTRFLAG_INVAL);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -162,7 +161,7 @@ namespace DeviceDriver.AttributeComputation
 			else
 			 ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.READ_WRITE;
 			
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTRFLAG_INVAL);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -187,7 +186,7 @@ namespace DeviceDriver.AttributeComputation
 			else
 			 ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.READ_WRITE;
 			
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTRFLAG_INVAL);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -208,7 +207,7 @@ namespace DeviceDriver.AttributeComputation
 			else
 			 ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.READ_WRITE;
 			
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTRFLAG_INVAL);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -230,7 +229,7 @@ namespace DeviceDriver.AttributeComputation
 			else
 			 ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.READ_WRITE;
 			
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTRFLAG_INVAL);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -251,7 +250,7 @@ namespace DeviceDriver.AttributeComputation
 			else
 			 ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.READ_WRITE;
 			
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTRFLAG_INVAL);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -273,7 +272,7 @@ namespace DeviceDriver.AttributeComputation
 			else
 			 ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.READ_WRITE;
 			
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTRFLAG_INVAL);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -298,7 +297,7 @@ namespace DeviceDriver.AttributeComputation
 			
 			// The result is stored on the attribute fetched for this index only; the other
 			// online/offline index is computed by its own call.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTRFLAG_INVAL);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
 			me.AttributeInformObservers(attr, idx);
 		}
     }

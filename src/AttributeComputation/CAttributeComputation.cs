@@ -1,10 +1,3 @@
-using FFTypes_1_33;
-using FFTypes_1_33.DataTypes;
-using ProtocolLayer;
-using DDInterface;
-using ErrorHandling;
-using Settings;
-using Logging;
 using Types;
 
 namespace DeviceDriver.AttributeComputation
@@ -48,18 +41,18 @@ namespace DeviceDriver.AttributeComputation
             {
                 // Reached when a download is active, or when one of the lock conditions holds
                 // together with status locking 3 or 4.
-                attrVal.value = eHandling.eDisabled; 
+                attrVal.value = eHandling.READ_ONLY; 
             }
             else
             {
                 // Every other combination, including parameter values outside the ones tested,
                 // leaves the parameter editable.
-                attrVal.value = eHandling.eRead_Write;
+                attrVal.value = eHandling.READ_WRITE;
             }
 
             // The unknown flag is cleared only after a value has been assigned, so the attribute
             // is never marked known while still holding a stale value.
-            me.AttributeDelFlags(attr, idx, (tAttributeFlags.eUnknown));
+            me.AttributeDelFlags(attr, idx, (tAttributeFlags.FLAG_CHANGED));
 
             // Observers are notified last, so they see both the new handling value and the cleared
             // unknown flag.
@@ -89,14 +82,14 @@ namespace DeviceDriver.AttributeComputation
              || (((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)
                )
             {
-                attrVal.value = eHandling.eDisabled; 
+                attrVal.value = eHandling.READ_ONLY; 
             }
             else
             {
-                attrVal.value = eHandling.eRead_Write;
+                attrVal.value = eHandling.READ_WRITE;
             }
 
-            me.AttributeDelFlags(attr, idx, (tAttributeFlags.eUnknown));
+            me.AttributeDelFlags(attr, idx, (tAttributeFlags.FLAG_CHANGED));
 
             me.AttributeInformObservers(attr, idx);
 
@@ -121,14 +114,14 @@ namespace DeviceDriver.AttributeComputation
              || (((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)
                )
             {
-                attrVal.value = eHandling.eDisabled; 
+                attrVal.value = eHandling.READ_ONLY; 
             }
             else
             {
-                attrVal.value = eHandling.eRead_Write;
+                attrVal.value = eHandling.READ_WRITE;
             }
 
-            me.AttributeDelFlags(attr, idx, (tAttributeFlags.eUnknown));
+            me.AttributeDelFlags(attr, idx, (tAttributeFlags.FLAG_CHANGED));
 
             me.AttributeInformObservers(attr, idx);
 
@@ -153,14 +146,14 @@ namespace DeviceDriver.AttributeComputation
              || (((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)
                )
             {
-                attrVal.value = eHandling.eDisabled; 
+                attrVal.value = eHandling.READ_ONLY; 
             }
             else
             {
-                attrVal.value = eHandling.eRead_Write;
+                attrVal.value = eHandling.READ_WRITE;
             }
 
-            me.AttributeDelFlags(attr, idx, (tAttributeFlags.eUnknown));
+            me.AttributeDelFlags(attr, idx, (tAttributeFlags.FLAG_CHANGED));
 
             me.AttributeInformObservers(attr, idx);
 
@@ -185,14 +178,14 @@ namespace DeviceDriver.AttributeComputation
              || (((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)
                )
             {
-                attrVal.value = eHandling.eDisabled; 
+                attrVal.value = eHandling.READ_ONLY; 
             }
             else
             {
-                attrVal.value = eHandling.eRead_Write;
+                attrVal.value = eHandling.READ_WRITE;
             }
 
-            me.AttributeDelFlags(attr, idx, (tAttributeFlags.eUnknown));
+            me.AttributeDelFlags(attr, idx, (tAttributeFlags.FLAG_CHANGED));
 
             me.AttributeInformObservers(attr, idx);
 
@@ -218,14 +211,14 @@ namespace DeviceDriver.AttributeComputation
              || (((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)
                )
             {
-                attrVal.value = eHandling.eDisabled; 
+                attrVal.value = eHandling.READ_ONLY; 
             }
             else
             {
-                attrVal.value = eHandling.eRead_Write;
+                attrVal.value = eHandling.READ_WRITE;
             }
 
-            me.AttributeDelFlags(attr, idx, (tAttributeFlags.eUnknown));
+            me.AttributeDelFlags(attr, idx, (tAttributeFlags.FLAG_CHANGED));
 
             me.AttributeInformObservers(attr, idx);
 
@@ -250,14 +243,14 @@ namespace DeviceDriver.AttributeComputation
              || (((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)
                )
             {
-                attrVal.value = eHandling.eDisabled; 
+                attrVal.value = eHandling.READ_ONLY; 
             }
             else
             {
-                attrVal.value = eHandling.eRead_Write;
+                attrVal.value = eHandling.READ_WRITE;
             }
 
-            me.AttributeDelFlags(attr, idx, (tAttributeFlags.eUnknown));
+            me.AttributeDelFlags(attr, idx, (tAttributeFlags.FLAG_CHANGED));
 
             me.AttributeInformObservers(attr, idx);
 
@@ -282,14 +275,14 @@ namespace DeviceDriver.AttributeComputation
              || (((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)
                )
             {
-                attrVal.value = eHandling.eDisabled; 
+                attrVal.value = eHandling.READ_ONLY; 
             }
             else
             {
-                attrVal.value = eHandling.eRead_Write;
+                attrVal.value = eHandling.READ_WRITE;
             }
 
-            me.AttributeDelFlags(attr, idx, (tAttributeFlags.eUnknown));
+            me.AttributeDelFlags(attr, idx, (tAttributeFlags.FLAG_CHANGED));
 
             me.AttributeInformObservers(attr, idx);
 
@@ -314,14 +307,14 @@ namespace DeviceDriver.AttributeComputation
              || (((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)
                )
             {
-                attrVal.value = eHandling.eDisabled; 
+                attrVal.value = eHandling.READ_ONLY; 
             }
             else
             {
-                attrVal.value = eHandling.eRead_Write;
+                attrVal.value = eHandling.READ_WRITE;
             }
 
-            me.AttributeDelFlags(attr, idx, (tAttributeFlags.eUnknown));
+            me.AttributeDelFlags(attr, idx, (tAttributeFlags.FLAG_CHANGED));
 
             me.AttributeInformObservers(attr, idx);
 
@@ -346,14 +339,14 @@ namespace DeviceDriver.AttributeComputation
              || (((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)
                )
             {
-                attrVal.value = eHandling.eDisabled; 
+                attrVal.value = eHandling.READ_ONLY; 
             }
             else
             {
-                attrVal.value = eHandling.eRead_Write;
+                attrVal.value = eHandling.READ_WRITE;
             }
 
-            me.AttributeDelFlags(attr, idx, (tAttributeFlags.eUnknown));
+            me.AttributeDelFlags(attr, idx, (tAttributeFlags.FLAG_CHANGED));
 
             me.AttributeInformObservers(attr, idx);
 
@@ -378,14 +371,14 @@ namespace DeviceDriver.AttributeComputation
              || (((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)
                )
             {
-                attrVal.value = eHandling.eDisabled; 
+                attrVal.value = eHandling.READ_ONLY; 
             }
             else
             {
-                attrVal.value = eHandling.eRead_Write;
+                attrVal.value = eHandling.READ_WRITE;
             }
 
-            me.AttributeDelFlags(attr, idx, (tAttributeFlags.eUnknown));
+            me.AttributeDelFlags(attr, idx, (tAttributeFlags.FLAG_CHANGED));
 
             me.AttributeInformObservers(attr, idx);
 
@@ -410,14 +403,14 @@ namespace DeviceDriver.AttributeComputation
              || (((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)
                )
             {
-                attrVal.value = eHandling.eDisabled; 
+                attrVal.value = eHandling.READ_ONLY; 
             }
             else
             {
-                attrVal.value = eHandling.eRead_Write;
+                attrVal.value = eHandling.READ_WRITE;
             }
 
-            me.AttributeDelFlags(attr, idx, (tAttributeFlags.eUnknown));
+            me.AttributeDelFlags(attr, idx, (tAttributeFlags.FLAG_CHANGED));
 
             me.AttributeInformObservers(attr, idx);
 
@@ -442,14 +435,14 @@ namespace DeviceDriver.AttributeComputation
              || (((DeviceDriver.Types.CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx))).value == 1)
                )
             {
-                attrVal.value = eHandling.eDisabled; 
+                attrVal.value = eHandling.READ_ONLY; 
             }
             else
             {
-                attrVal.value = eHandling.eRead_Write;
+                attrVal.value = eHandling.READ_WRITE;
             }
 
-            me.AttributeDelFlags(attr, idx, (tAttributeFlags.eUnknown));
+            me.AttributeDelFlags(attr, idx, (tAttributeFlags.FLAG_CHANGED));
 
             me.AttributeInformObservers(attr, idx);
 

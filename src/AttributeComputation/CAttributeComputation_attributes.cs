@@ -1,14 +1,7 @@
-using DevExInterface.Enumerations;
-using DeviceDriver.Enumerations;
-using OperationalData.Enumerations;
 using Types;
-using FF.Base;
-using ProjectTranslation;
-using FF.Device;
 using System.Diagnostics.CodeAnalysis;
 using DeviceDriver.DeviceInteraction;
 using DeviceDriver.Types;
-using FF;
 
 namespace DeviceDriver.AttributeComputation
 {
@@ -34,15 +27,15 @@ private static  void StartCompute_attrIdx___pressure_cal_basic_0_PARAM3_STRATEGY
 		// status parameter is fetched twice, once for each value compared.
 		if( ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 3 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 4)) ||  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
  {
- 	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eAttrDisabled;
+ 	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;
  }
 else
  {
- 	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eAttrEnabled;
+ 	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
  }
 // The handling value is stored first, and only then is the changed flag cleared. Code that checks
 // the flag therefore finds the new value already in place.
-me.AttributeDelFlags(attr, idx, tAttributeFlags.eAF_HANDLING_CHANGED);
+me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
 // Observers are told last, after both the value and the flag are settled. Moving this call above
 // either of the two steps would let observers read a half-updated attribute.
 me.AttributeInformObservers(attr, idx);
@@ -55,14 +48,14 @@ private static  void StartCompute_attrIdx___pressure_cal_basic_0_PARAM4_ALERT_KE
 	{
 		if( ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 3 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 4)) ||  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
  {
- 	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eAttrDisabled;
+ 	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;
  }
 else
  {
- 	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eAttrEnabled;
+ 	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
  }
 // Clear the flag before notifying, as in PARAM3.
-me.AttributeDelFlags(attr, idx, tAttributeFlags.eAF_HANDLING_CHANGED);
+me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
 me.AttributeInformObservers(attr, idx);
 
 }
@@ -73,14 +66,14 @@ private static  void StartCompute_attrIdx___pressure_cal_basic_0_PARAM7_UPDATE_E
 	{
 		if( ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 3 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 4)) ||  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
  {
- 	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eAttrDisabled;
+ 	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;
  }
 else
  {
- 	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eAttrEnabled;
+ 	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
  }
 // Clear the flag before notifying, as in PARAM3.
-me.AttributeDelFlags(attr, idx, tAttributeFlags.eAF_HANDLING_CHANGED);
+me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
 me.AttributeInformObservers(attr, idx);
 
 }
@@ -91,14 +84,14 @@ private static  void StartCompute_attrIdx___pressure_cal_basic_0_PARAM8_BLOCK_AL
 	{
 		if( ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 3 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 4)) ||  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
  {
- 	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eAttrDisabled;
+ 	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;
  }
 else
  {
- 	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eAttrEnabled;
+ 	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
  }
 // Clear the flag before notifying, as in PARAM3.
-me.AttributeDelFlags(attr, idx, tAttributeFlags.eAF_HANDLING_CHANGED);
+me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
 me.AttributeInformObservers(attr, idx);
 
 }
@@ -109,14 +102,14 @@ private static  void StartCompute_attrIdx___pressure_cal_basic_0_PARAM13_PRIMARY
 	{
 		if( ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 3 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 4)) ||  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
  {
- 	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eAttrDisabled;
+ 	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;
  }
 else
  {
- 	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eAttrEnabled;
+ 	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
  }
 // Clear the flag before notifying, as in PARAM3.
-me.AttributeDelFlags(attr, idx, tAttributeFlags.eAF_HANDLING_CHANGED);
+me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
 me.AttributeInformObservers(attr, idx);
 
 }
@@ -131,14 +124,14 @@ private static  void StartCompute_attrIdx___pressure_cal_basic_0_PARAM16_CAL_POI
 		// disabled. Keep this narrower test if the shared condition is edited elsewhere.
 		if( ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)) && ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 4) ||  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
  {
- 	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eAttrDisabled;
+ 	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;
  }
 else
  {
- 	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eAttrEnabled;
+ 	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
  }
 // Clear the flag before notifying, as in PARAM3.
-me.AttributeDelFlags(attr, idx, tAttributeFlags.eAF_HANDLING_CHANGED);
+me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
 me.AttributeInformObservers(attr, idx);
 
 }
@@ -152,14 +145,14 @@ private static  void StartCompute_attrIdx___pressure_cal_basic_0_PARAM17_CAL_POI
 		// pair while the other is locked.
 		if( ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)) && ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 4) ||  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
  {
- 	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eAttrDisabled;
+ 	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;
  }
 else
  {
- 	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eAttrEnabled;
+ 	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
  }
 // Clear the flag before notifying, as in PARAM3.
-me.AttributeDelFlags(attr, idx, tAttributeFlags.eAF_HANDLING_CHANGED);
+me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
 me.AttributeInformObservers(attr, idx);
 
 }
@@ -171,14 +164,14 @@ private static  void StartCompute_attrIdx___pressure_cal_basic_0_PARAM19_CAL_UNI
 	{
 		if( ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 3 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 4)) ||  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
  {
- 	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eAttrDisabled;
+ 	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;
  }
 else
  {
- 	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eAttrEnabled;
+ 	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
  }
 // Clear the flag before notifying, as in PARAM3.
-me.AttributeDelFlags(attr, idx, tAttributeFlags.eAF_HANDLING_CHANGED);
+me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
 me.AttributeInformObservers(attr, idx);
 
 }
@@ -191,14 +184,14 @@ private static  void StartCompute_attrIdx___pressure_cal_basic_0_PARAM20_SENSOR_
 		// PARAM3.
 		if( ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 3 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 4)) ||  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
  {
- 	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eAttrDisabled;
+ 	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;
  }
 else
  {
- 	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eAttrEnabled;
+ 	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
  }
 // Clear the flag before notifying, as in PARAM3.
-me.AttributeDelFlags(attr, idx, tAttributeFlags.eAF_HANDLING_CHANGED);
+me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
 me.AttributeInformObservers(attr, idx);
 }
 /// <summary>
@@ -208,14 +201,14 @@ private static  void StartCompute_attrIdx___pressure_cal_basic_0_PARAM21_SENSOR_
 	{
 		if( ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 3 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 4)) ||  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
  {
- 	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eAttrDisabled;
+ 	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;
  }
 else
  {
- 	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eAttrEnabled;
+ 	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
  }
 // Clear the flag before notifying, as in PARAM3.
-me.AttributeDelFlags(attr, idx, tAttributeFlags.eAF_HANDLING_CHANGED);
+me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
 me.AttributeInformObservers(attr, idx);
 
 }
@@ -226,14 +219,14 @@ private static  void StartCompute_attrIdx___pressure_cal_basic_0_PARAM23_SENSOR_
 	{
 		if( ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 3 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 4)) ||  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
  {
- 	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eAttrDisabled;
+ 	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;
  }
 else
  {
- 	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eAttrEnabled;
+ 	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
  }
 // Clear the flag before notifying, as in PARAM3.
-me.AttributeDelFlags(attr, idx, tAttributeFlags.eAF_HANDLING_CHANGED);
+me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
 me.AttributeInformObservers(attr, idx);
 
 }
@@ -244,14 +237,14 @@ private static  void StartCompute_attrIdx___pressure_cal_basic_0_PARAM24_SENSOR_
 	{
 		if( ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 3 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 4)) ||  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
  {
- 	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eAttrDisabled;
+ 	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;
  }
 else
  {
- 	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eAttrEnabled;
+ 	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
  }
 // Clear the flag before notifying, as in PARAM3.
-me.AttributeDelFlags(attr, idx, tAttributeFlags.eAF_HANDLING_CHANGED);
+me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
 me.AttributeInformObservers(attr, idx);
 
 }
@@ -262,14 +255,14 @@ private static  void StartCompute_attrIdx___pressure_cal_basic_0_PARAM25_SENSOR_
 	{
 		if( ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 3 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 4)) ||  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
  {
- 	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eAttrDisabled;
+ 	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_ONLY;
  }
 else
  {
- 	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eAttrEnabled;
+ 	((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ_WRITE;
  }
 // Clear the flag before notifying, as in PARAM3.
-me.AttributeDelFlags(attr, idx, tAttributeFlags.eAF_HANDLING_CHANGED);
+me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
 me.AttributeInformObservers(attr, idx);
 
 }
