@@ -155,6 +155,22 @@ namespace DeviceDriver.Types
         {
             return myFlags[ItemNo];
         }
+        /// <summary>
+        /// Adds the flags to the entries first to last, both included.
+        /// </summary>
+        internal void SetItem_Flags(int first, int last, tListItemFlags flags)
+        {
+            for (int i = first; i <= last; i++)
+                myFlags[i] |= flags;
+        }
+        /// <summary>
+        /// Clears the flags in every entry.
+        /// </summary>
+        internal void ResetItem_Flags(tListItemFlags flags)
+        {
+            for (int i = 0; i < myFlags.Length; i++)
+                myFlags[i] &= ~flags;
+        }
 
         // utl for debug
         public override string ToString()
@@ -616,6 +632,24 @@ namespace DeviceDriver.Types
         ///<returns>not null</returns>
         public override System.Type GetType() { return typeof(IAttrValueBoolean); }
     } // class CAttrValueBoolean -----------------------------------------------
+
+    // ---------------------------------------------------------------------------------------------------------
+    public class CAttrValueHandling : CAttrValueSingleValueBase, IAttrValueHandling
+    {
+        internal eHandling value;
+        private CAttrValueHandling() { }
+        internal CAttrValueHandling(eHandling newValue) { value = newValue; }
+        /// <summary>
+        /// Clone.
+        /// </summary>
+        protected override void RefClone() { base.RefClone(); }
+        public eHandling GetValue() { return value; }
+        ///<returns>not null</returns>
+        public override System.ValueType GetValueAnyType() { return value; }
+        public override string GetValueString() { return value.ToString(); }
+        ///<returns>not null</returns>
+        public override System.Type GetType() { return typeof(IAttrValueHandling); }
+    } // class CAttrValueHandling ----------------------------------------------
 
     // ---------------------------------------------------------------------------------------------------------
     public class CAttrValueVarMetClass : CAttrValueSingleValueBase, IAttrValueClass
