@@ -34,6 +34,10 @@ foreach (string arg in args)
         {
             Console.WriteLine($"{arg}: the number does not fit the parameter, skipped");
         }
+        catch (FormatException)
+        {
+            Console.WriteLine($"{arg}: the value is no decimal number, skipped");
+        }
     }
     else if (!IsMember(arg, eAttributeIdx.AttributeMaxIdx, out eAttributeIdx attr))
     {

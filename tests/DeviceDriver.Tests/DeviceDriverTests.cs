@@ -250,6 +250,25 @@ namespace DeviceDriver.Tests
         }
 
         [Fact]
+        public void TheExample_SkipsAValueThatIsNoNumber_AndGoesOn()
+        {
+            StringWriter output = new StringWriter();
+            TextWriter console = Console.Out;
+            Console.SetOut(output);
+            try
+            {
+                System.Reflection.Assembly.Load("FrameExample").EntryPoint.Invoke(null, new object[] { new[] {
+                    "idxParam___pressure_cal_basic_0_PARAM5_MODE_BLK2_ACTUAL=0x88", "attrIdx___pressure_cal_basic_0_PARAM3_STRATEGY_cil_handling_attr" } });
+            }
+            finally
+            {
+                Console.SetOut(console);
+            }
+            Assert.Contains("=0x88: the value is no decimal number, skipped", output.ToString());
+            Assert.Contains("  READ_WRITE", output.ToString());
+        }
+
+        [Fact]
         public void AnUnsupportedCall_FailsThroughTheLog_AndReturns0()
         {
             MemoryAppender appender = new MemoryAppender();
