@@ -15,7 +15,7 @@ namespace DeviceDriver.AttributeComputation
 
 // The whole test reads as (DATASETSTATE is 0 or WRITE_LOCK is 1) and (STATUS_LOCKING is 3 or 4,
 // each with OPERATING_MODE 1 and LINEARISATION_TABLE_MODE 2), or DOWNLOAD_ACTIVE is 1. Because &&
-// binds tighter than ||, DOWNLOAD_ACTIVE at 1 alone selects handling 3, whatever the other
+// binds tighter than ||, DOWNLOAD_ACTIVE at 1 alone selects READ_ONLY, whatever the other
 // parameters hold.
 if ((( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx) as CAttrValueEnum1).value == 0 
 || 
@@ -28,9 +28,9 @@ if ((( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addo
 && (( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE,idx) as CAttrValueEnum1).value == 2)) 
 || 
 (( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx) as CAttrValueEnum1).value == 1))
-(me.AttributeGetValue(attr,idx) as CAttrValueHandling ).value = ( eHandling ) 3;
+(me.AttributeGetValue(attr,idx) as CAttrValueHandling ).value = eHandling.READ_ONLY;
 else
-(me.AttributeGetValue(attr,idx) as CAttrValueHandling ).value = ( eHandling ) 1;
+(me.AttributeGetValue(attr,idx) as CAttrValueHandling ).value = eHandling.READ_WRITE;
 
            // FLAG_CHANGED is cleared only after the handling value has been written, so the
            // attribute never shows as finished while it still holds the old handling.
@@ -44,9 +44,9 @@ else
         private static void StartCompute_attrIdx___pressure_cal_basic_0_PARAM77_LIN_TAB_X_Y_VALUE_212_E_LIN_TAB_Y_VALUE_21_cil_handling_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
         {
 
-// Same rule as the X entry of PARAM77: DOWNLOAD_ACTIVE at 1 alone gives handling 3. Otherwise
-// handling 3 needs the dataset or write-lock condition together with STATUS_LOCKING 3 or 4,
-// OPERATING_MODE 1 and table mode 2. Any other combination gives 1.
+// Same rule as the X entry of PARAM77: DOWNLOAD_ACTIVE at 1 alone gives READ_ONLY. Otherwise
+// READ_ONLY needs the dataset or write-lock condition together with STATUS_LOCKING 3 or 4,
+// OPERATING_MODE 1 and table mode 2. Any other combination gives READ_WRITE.
 if ((( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx) as CAttrValueEnum1).value == 0 
 || 
 ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx) as CAttrValueEnum1).value == 1) 
@@ -58,9 +58,9 @@ if ((( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addo
 && (( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE,idx) as CAttrValueEnum1).value == 2)) 
 || 
 (( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx) as CAttrValueEnum1).value == 1))
-(me.AttributeGetValue(attr,idx) as CAttrValueHandling ).value = ( eHandling ) 3;
+(me.AttributeGetValue(attr,idx) as CAttrValueHandling ).value = eHandling.READ_ONLY;
 else
-(me.AttributeGetValue(attr,idx) as CAttrValueHandling ).value = ( eHandling ) 1;
+(me.AttributeGetValue(attr,idx) as CAttrValueHandling ).value = eHandling.READ_WRITE;
 
            // Cleared after the handling write, so observers never see a finished flag on a stale
            // value.
@@ -86,9 +86,9 @@ if ((( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addo
 && (( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE,idx) as CAttrValueEnum1).value == 2)) 
 || 
 (( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx) as CAttrValueEnum1).value == 1))
-(me.AttributeGetValue(attr,idx) as CAttrValueHandling ).value = ( eHandling ) 3;
+(me.AttributeGetValue(attr,idx) as CAttrValueHandling ).value = eHandling.READ_ONLY;
 else
-(me.AttributeGetValue(attr,idx) as CAttrValueHandling ).value = ( eHandling ) 1;
+(me.AttributeGetValue(attr,idx) as CAttrValueHandling ).value = eHandling.READ_WRITE;
 
            // Cleared after the handling is set.
            me.AttributeDelFlags(attr,idx,tAttributeFlags.FLAG_CHANGED);
@@ -112,9 +112,9 @@ if ((( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addo
 && (( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE,idx) as CAttrValueEnum1).value == 2)) 
 || 
 (( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx) as CAttrValueEnum1).value == 1))
-(me.AttributeGetValue(attr,idx) as CAttrValueHandling ).value = ( eHandling ) 3;
+(me.AttributeGetValue(attr,idx) as CAttrValueHandling ).value = eHandling.READ_ONLY;
 else
-(me.AttributeGetValue(attr,idx) as CAttrValueHandling ).value = ( eHandling ) 1;
+(me.AttributeGetValue(attr,idx) as CAttrValueHandling ).value = eHandling.READ_WRITE;
 
            // Cleared after the handling is set.
            me.AttributeDelFlags(attr,idx,tAttributeFlags.FLAG_CHANGED);
@@ -139,9 +139,9 @@ if ((( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addo
 && (( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE,idx) as CAttrValueEnum1).value == 2)) 
 || 
 (( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx) as CAttrValueEnum1).value == 1))
-(me.AttributeGetValue(attr,idx) as CAttrValueHandling ).value = ( eHandling ) 3;
+(me.AttributeGetValue(attr,idx) as CAttrValueHandling ).value = eHandling.READ_ONLY;
 else
-(me.AttributeGetValue(attr,idx) as CAttrValueHandling ).value = ( eHandling ) 1;
+(me.AttributeGetValue(attr,idx) as CAttrValueHandling ).value = eHandling.READ_WRITE;
 
            // Cleared after the handling is set.
            me.AttributeDelFlags(attr,idx,tAttributeFlags.FLAG_CHANGED);
@@ -165,9 +165,9 @@ if ((( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addo
 && (( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE,idx) as CAttrValueEnum1).value == 2)) 
 || 
 (( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx) as CAttrValueEnum1).value == 1))
-(me.AttributeGetValue(attr,idx) as CAttrValueHandling ).value = ( eHandling ) 3;
+(me.AttributeGetValue(attr,idx) as CAttrValueHandling ).value = eHandling.READ_ONLY;
 else
-(me.AttributeGetValue(attr,idx) as CAttrValueHandling ).value = ( eHandling ) 1;
+(me.AttributeGetValue(attr,idx) as CAttrValueHandling ).value = eHandling.READ_WRITE;
 
            // Cleared after the handling is set.
            me.AttributeDelFlags(attr,idx,tAttributeFlags.FLAG_CHANGED);
@@ -179,9 +179,9 @@ else
         private static void StartCompute_attrIdx___pressure_cal_basic_0_PARAM80_LIN_TAB_X_Y_VALUE_241_E_LIN_TAB_X_VALUE_24_cil_handling_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
         {
 
-// Same condition for the X entry of PARAM80. Handling 3 when DOWNLOAD_ACTIVE is 1, or when the
+// Same condition for the X entry of PARAM80. READ_ONLY when DOWNLOAD_ACTIVE is 1, or when the
 // dataset or write-lock condition and the locking, mode and table mode condition both hold.
-// Otherwise handling 1.
+// Otherwise READ_WRITE.
 if ((( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx) as CAttrValueEnum1).value == 0 
 || 
 ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx) as CAttrValueEnum1).value == 1) 
@@ -193,9 +193,9 @@ if ((( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addo
 && (( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE,idx) as CAttrValueEnum1).value == 2)) 
 || 
 (( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx) as CAttrValueEnum1).value == 1))
-(me.AttributeGetValue(attr,idx) as CAttrValueHandling ).value = ( eHandling ) 3;
+(me.AttributeGetValue(attr,idx) as CAttrValueHandling ).value = eHandling.READ_ONLY;
 else
-(me.AttributeGetValue(attr,idx) as CAttrValueHandling ).value = ( eHandling ) 1;
+(me.AttributeGetValue(attr,idx) as CAttrValueHandling ).value = eHandling.READ_WRITE;
 
            // Cleared after the handling is set.
            me.AttributeDelFlags(attr,idx,tAttributeFlags.FLAG_CHANGED);
@@ -219,9 +219,9 @@ if ((( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addo
 && (( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE,idx) as CAttrValueEnum1).value == 2)) 
 || 
 (( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx) as CAttrValueEnum1).value == 1))
-(me.AttributeGetValue(attr,idx) as CAttrValueHandling ).value = ( eHandling ) 3;
+(me.AttributeGetValue(attr,idx) as CAttrValueHandling ).value = eHandling.READ_ONLY;
 else
-(me.AttributeGetValue(attr,idx) as CAttrValueHandling ).value = ( eHandling ) 1;
+(me.AttributeGetValue(attr,idx) as CAttrValueHandling ).value = eHandling.READ_WRITE;
 
            // Cleared after the handling is set.
            me.AttributeDelFlags(attr,idx,tAttributeFlags.FLAG_CHANGED);
@@ -245,9 +245,9 @@ if ((( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addo
 && (( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE,idx) as CAttrValueEnum1).value == 2)) 
 || 
 (( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx) as CAttrValueEnum1).value == 1))
-(me.AttributeGetValue(attr,idx) as CAttrValueHandling ).value = ( eHandling ) 3;
+(me.AttributeGetValue(attr,idx) as CAttrValueHandling ).value = eHandling.READ_ONLY;
 else
-(me.AttributeGetValue(attr,idx) as CAttrValueHandling ).value = ( eHandling ) 1;
+(me.AttributeGetValue(attr,idx) as CAttrValueHandling ).value = eHandling.READ_WRITE;
 
            // Cleared after the handling is set.
            me.AttributeDelFlags(attr,idx,tAttributeFlags.FLAG_CHANGED);
