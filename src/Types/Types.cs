@@ -181,11 +181,11 @@ namespace DeviceDriver.Types
             {
                 retVal +=
                     i.ToString() + ": " +
-                    (((int)myFlags[i] & (int)tListItemFlags.Present) != 0 ? "present, " : "") +
-                    (((int)myFlags[i] & (int)tListItemFlags.Unconditioned) != 0 ? "unconditioned," : "") +
-                    (((int)myFlags[i] & (int)tListItemFlags.Hidden) != 0 ? "hidden, " : "") +
-                    (((int)myFlags[i] & (int)tListItemFlags.Editable) != 0 ? "editable, " : "") +
-                    (((int)myFlags[i] & (int)tListItemFlags.VariableFlag) != 0 ? "is a Variable, " : "") +
+                    ((myFlags[i] & tListItemFlags.Present) != 0 ? "present, " : "") +
+                    ((myFlags[i] & tListItemFlags.Unconditioned) != 0 ? "unconditioned," : "") +
+                    ((myFlags[i] & tListItemFlags.Hidden) != 0 ? "hidden, " : "") +
+                    ((myFlags[i] & tListItemFlags.Editable) != 0 ? "editable, " : "") +
+                    ((myFlags[i] & tListItemFlags.VariableFlag) != 0 ? "is a Variable, " : "") +
                     "\n";
             }
             return retVal;
