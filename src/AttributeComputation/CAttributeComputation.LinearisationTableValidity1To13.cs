@@ -25,26 +25,23 @@ namespace DeviceDriver.AttributeComputation
             // each follow their own operating mode value. If the parameter is not a
             // CAttrValueEnum1, the cast throws InvalidCastException. The method then stops before
             // the flag is cleared and before observers are informed.
-            CAttrValueEnum1 temp_PARAM42_OPERATING_MODE = (CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx);
             // Only the exact value 1 makes the attribute valid. Every other value, including one
             // the enum does not name, takes the false branch.
-            if ((temp_PARAM42_OPERATING_MODE.value == 1))
+            if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx)).value == 1))
             {
                 // No store-back call follows. The validity is set on the object that
                 // AttributeGetValue returned for this attr and idx, and that object is what
                 // observers are told about.
-                CAttrValueBoolean cil_validity = (CAttrValueBoolean)me.AttributeGetValue(attr, idx);
                 //! <ComputeMethod>
-                cil_validity.value = true;
+                ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
                 //! </ComputeMethod>
             }
             else
             {
                 // Fetches the same attr and idx as the true branch, so either branch can be
                 // changed alone without affecting the other.
-                CAttrValueBoolean cil_validity = (CAttrValueBoolean)me.AttributeGetValue(attr, idx);
                 //! <ComputeMethod>
-                cil_validity.value = false;
+                ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
                 //! </ComputeMethod>
             }
             // FLAG_CHANGED is cleared before observers are told, so an observer that reads the
@@ -63,19 +60,16 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx___pressure_cal_basic_0_PARAM50_TB_LINEARISATION_TABLE_Y_VALUE_cil_validity_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            CAttrValueEnum1 temp_PARAM42_OPERATING_MODE = (CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx);
-            if ((temp_PARAM42_OPERATING_MODE.value == 1))
+            if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx)).value == 1))
             {
-                CAttrValueBoolean cil_validity = (CAttrValueBoolean)me.AttributeGetValue(attr, idx);
                 //! <ComputeMethod>
-                cil_validity.value = true;
+                ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
                 //! </ComputeMethod>
             }
             else
             {
-                CAttrValueBoolean cil_validity = (CAttrValueBoolean)me.AttributeGetValue(attr, idx);
                 //! <ComputeMethod>
-                cil_validity.value = false;
+                ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
                 //! </ComputeMethod>
             }
             me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
@@ -87,19 +81,16 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx___pressure_cal_basic_0_PARAM51_LINEARISATION_TABLE_EDIT_cil_validity_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            CAttrValueEnum1 temp_PARAM42_OPERATING_MODE = (CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx);
-            if ((temp_PARAM42_OPERATING_MODE.value == 1))
+            if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx)).value == 1))
             {
-                CAttrValueBoolean cil_validity = (CAttrValueBoolean)me.AttributeGetValue(attr, idx);
                 //! <ComputeMethod>
-                cil_validity.value = true;
+                ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
                 //! </ComputeMethod>
             }
             else
             {
-                CAttrValueBoolean cil_validity = (CAttrValueBoolean)me.AttributeGetValue(attr, idx);
                 //! <ComputeMethod>
-                cil_validity.value = false;
+                ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
                 //! </ComputeMethod>
             }
             me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
@@ -111,19 +102,16 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx___pressure_cal_basic_0_PARAM52_LEVEL_TANK_DESCRIPTION_cil_validity_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            CAttrValueEnum1 temp_PARAM42_OPERATING_MODE = (CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx);
-            if ((temp_PARAM42_OPERATING_MODE.value == 1))
+            if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx)).value == 1))
             {
-                CAttrValueBoolean cil_validity = (CAttrValueBoolean)me.AttributeGetValue(attr, idx);
                 //! <ComputeMethod>
-                cil_validity.value = true;
+                ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
                 //! </ComputeMethod>
             }
             else
             {
-                CAttrValueBoolean cil_validity = (CAttrValueBoolean)me.AttributeGetValue(attr, idx);
                 //! <ComputeMethod>
-                cil_validity.value = false;
+                ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
                 //! </ComputeMethod>
             }
             me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
@@ -136,25 +124,22 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx___pressure_cal_basic_0_PARAM53_MEASURED_TANK_CONTENT_AFTER_SIM_cil_validity_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            CAttrValueEnum1 temp_PARAM42_OPERATING_MODE = (CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx);
             // Both conditions must hold. The && short-circuits, so the table mode is read only
             // when the operating mode is 1. With any other operating mode the table mode is never
             // fetched, and validity goes false. Both reads use the same idx, so an online
             // operating mode is never combined with an offline table mode.
-            if (((temp_PARAM42_OPERATING_MODE.value == 1) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE, idx)).value == 4)))
+            if (((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx)).value == 1) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE, idx)).value == 4)))
             {
-                CAttrValueBoolean cil_validity = (CAttrValueBoolean)me.AttributeGetValue(attr, idx);
                 //! <ComputeMethod>
-                cil_validity.value = true;
+                ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
                 //! </ComputeMethod>
             }
             else
             {
                 // Reached when either condition fails. The result does not tell whether the
                 // operating mode or the table mode caused the false.
-                CAttrValueBoolean cil_validity = (CAttrValueBoolean)me.AttributeGetValue(attr, idx);
                 //! <ComputeMethod>
-                cil_validity.value = false;
+                ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
                 //! </ComputeMethod>
             }
             me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
@@ -167,19 +152,16 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx___pressure_cal_basic_0_PARAM56_MEASURED_LEVEL_AFTER_SIMULATION_cil_validity_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            CAttrValueEnum1 temp_PARAM42_OPERATING_MODE = (CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx);
-            if ((temp_PARAM42_OPERATING_MODE.value == 1))
+            if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx)).value == 1))
             {
-                CAttrValueBoolean cil_validity = (CAttrValueBoolean)me.AttributeGetValue(attr, idx);
                 //! <ComputeMethod>
-                cil_validity.value = true;
+                ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
                 //! </ComputeMethod>
             }
             else
             {
-                CAttrValueBoolean cil_validity = (CAttrValueBoolean)me.AttributeGetValue(attr, idx);
                 //! <ComputeMethod>
-                cil_validity.value = false;
+                ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
                 //! </ComputeMethod>
             }
             me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
@@ -191,19 +173,16 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx___pressure_cal_basic_0_PARAM57_LIN_TAB_X_Y_VALUE_11_E_LIN_TAB_X_VALUE_1_cil_validity_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            CAttrValueEnum1 temp_PARAM42_OPERATING_MODE = (CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx);
-            if ((temp_PARAM42_OPERATING_MODE.value == 1))
+            if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx)).value == 1))
             {
-                CAttrValueBoolean cil_validity = (CAttrValueBoolean)me.AttributeGetValue(attr, idx);
                 //! <ComputeMethod>
-                cil_validity.value = true;
+                ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
                 //! </ComputeMethod>
             }
             else
             {
-                CAttrValueBoolean cil_validity = (CAttrValueBoolean)me.AttributeGetValue(attr, idx);
                 //! <ComputeMethod>
-                cil_validity.value = false;
+                ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
                 //! </ComputeMethod>
             }
             me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
@@ -215,19 +194,16 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx___pressure_cal_basic_0_PARAM57_LIN_TAB_X_Y_VALUE_12_E_LIN_TAB_Y_VALUE_1_cil_validity_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            CAttrValueEnum1 temp_PARAM42_OPERATING_MODE = (CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx);
-            if ((temp_PARAM42_OPERATING_MODE.value == 1))
+            if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx)).value == 1))
             {
-                CAttrValueBoolean cil_validity = (CAttrValueBoolean)me.AttributeGetValue(attr, idx);
                 //! <ComputeMethod>
-                cil_validity.value = true;
+                ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
                 //! </ComputeMethod>
             }
             else
             {
-                CAttrValueBoolean cil_validity = (CAttrValueBoolean)me.AttributeGetValue(attr, idx);
                 //! <ComputeMethod>
-                cil_validity.value = false;
+                ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
                 //! </ComputeMethod>
             }
             me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
@@ -239,19 +215,16 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx___pressure_cal_basic_0_PARAM58_LIN_TAB_X_Y_VALUE_21_E_LIN_TAB_X_VALUE_2_cil_validity_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            CAttrValueEnum1 temp_PARAM42_OPERATING_MODE = (CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx);
-            if ((temp_PARAM42_OPERATING_MODE.value == 1))
+            if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx)).value == 1))
             {
-                CAttrValueBoolean cil_validity = (CAttrValueBoolean)me.AttributeGetValue(attr, idx);
                 //! <ComputeMethod>
-                cil_validity.value = true;
+                ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
                 //! </ComputeMethod>
             }
             else
             {
-                CAttrValueBoolean cil_validity = (CAttrValueBoolean)me.AttributeGetValue(attr, idx);
                 //! <ComputeMethod>
-                cil_validity.value = false;
+                ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
                 //! </ComputeMethod>
             }
             me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
@@ -263,19 +236,16 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx___pressure_cal_basic_0_PARAM58_LIN_TAB_X_Y_VALUE_22_E_LIN_TAB_Y_VALUE_2_cil_validity_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            CAttrValueEnum1 temp_PARAM42_OPERATING_MODE = (CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx);
-            if ((temp_PARAM42_OPERATING_MODE.value == 1))
+            if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx)).value == 1))
             {
-                CAttrValueBoolean cil_validity = (CAttrValueBoolean)me.AttributeGetValue(attr, idx);
                 //! <ComputeMethod>
-                cil_validity.value = true;
+                ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
                 //! </ComputeMethod>
             }
             else
             {
-                CAttrValueBoolean cil_validity = (CAttrValueBoolean)me.AttributeGetValue(attr, idx);
                 //! <ComputeMethod>
-                cil_validity.value = false;
+                ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
                 //! </ComputeMethod>
             }
             me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
@@ -287,19 +257,16 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx___pressure_cal_basic_0_PARAM59_LIN_TAB_X_Y_VALUE_31_E_LIN_TAB_X_VALUE_3_cil_validity_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            CAttrValueEnum1 temp_PARAM42_OPERATING_MODE = (CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx);
-            if ((temp_PARAM42_OPERATING_MODE.value == 1))
+            if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx)).value == 1))
             {
-                CAttrValueBoolean cil_validity = (CAttrValueBoolean)me.AttributeGetValue(attr, idx);
                 //! <ComputeMethod>
-                cil_validity.value = true;
+                ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
                 //! </ComputeMethod>
             }
             else
             {
-                CAttrValueBoolean cil_validity = (CAttrValueBoolean)me.AttributeGetValue(attr, idx);
                 //! <ComputeMethod>
-                cil_validity.value = false;
+                ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
                 //! </ComputeMethod>
             }
             me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
@@ -311,19 +278,16 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx___pressure_cal_basic_0_PARAM59_LIN_TAB_X_Y_VALUE_32_E_LIN_TAB_Y_VALUE_3_cil_validity_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            CAttrValueEnum1 temp_PARAM42_OPERATING_MODE = (CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx);
-            if ((temp_PARAM42_OPERATING_MODE.value == 1))
+            if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx)).value == 1))
             {
-                CAttrValueBoolean cil_validity = (CAttrValueBoolean)me.AttributeGetValue(attr, idx);
                 //! <ComputeMethod>
-                cil_validity.value = true;
+                ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
                 //! </ComputeMethod>
             }
             else
             {
-                CAttrValueBoolean cil_validity = (CAttrValueBoolean)me.AttributeGetValue(attr, idx);
                 //! <ComputeMethod>
-                cil_validity.value = false;
+                ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
                 //! </ComputeMethod>
             }
             me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
@@ -335,19 +299,16 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx___pressure_cal_basic_0_PARAM60_LIN_TAB_X_Y_VALUE_41_E_LIN_TAB_X_VALUE_4_cil_validity_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            CAttrValueEnum1 temp_PARAM42_OPERATING_MODE = (CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx);
-            if ((temp_PARAM42_OPERATING_MODE.value == 1))
+            if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx)).value == 1))
             {
-                CAttrValueBoolean cil_validity = (CAttrValueBoolean)me.AttributeGetValue(attr, idx);
                 //! <ComputeMethod>
-                cil_validity.value = true;
+                ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
                 //! </ComputeMethod>
             }
             else
             {
-                CAttrValueBoolean cil_validity = (CAttrValueBoolean)me.AttributeGetValue(attr, idx);
                 //! <ComputeMethod>
-                cil_validity.value = false;
+                ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
                 //! </ComputeMethod>
             }
             me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
@@ -359,19 +320,16 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx___pressure_cal_basic_0_PARAM60_LIN_TAB_X_Y_VALUE_42_E_LIN_TAB_Y_VALUE_4_cil_validity_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            CAttrValueEnum1 temp_PARAM42_OPERATING_MODE = (CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx);
-            if ((temp_PARAM42_OPERATING_MODE.value == 1))
+            if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx)).value == 1))
             {
-                CAttrValueBoolean cil_validity = (CAttrValueBoolean)me.AttributeGetValue(attr, idx);
                 //! <ComputeMethod>
-                cil_validity.value = true;
+                ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
                 //! </ComputeMethod>
             }
             else
             {
-                CAttrValueBoolean cil_validity = (CAttrValueBoolean)me.AttributeGetValue(attr, idx);
                 //! <ComputeMethod>
-                cil_validity.value = false;
+                ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
                 //! </ComputeMethod>
             }
             me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
@@ -383,19 +341,16 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx___pressure_cal_basic_0_PARAM61_LIN_TAB_X_Y_VALUE_51_E_LIN_TAB_X_VALUE_5_cil_validity_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            CAttrValueEnum1 temp_PARAM42_OPERATING_MODE = (CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx);
-            if ((temp_PARAM42_OPERATING_MODE.value == 1))
+            if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx)).value == 1))
             {
-                CAttrValueBoolean cil_validity = (CAttrValueBoolean)me.AttributeGetValue(attr, idx);
                 //! <ComputeMethod>
-                cil_validity.value = true;
+                ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
                 //! </ComputeMethod>
             }
             else
             {
-                CAttrValueBoolean cil_validity = (CAttrValueBoolean)me.AttributeGetValue(attr, idx);
                 //! <ComputeMethod>
-                cil_validity.value = false;
+                ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
                 //! </ComputeMethod>
             }
             me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
@@ -407,19 +362,16 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx___pressure_cal_basic_0_PARAM61_LIN_TAB_X_Y_VALUE_52_E_LIN_TAB_Y_VALUE_5_cil_validity_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            CAttrValueEnum1 temp_PARAM42_OPERATING_MODE = (CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx);
-            if ((temp_PARAM42_OPERATING_MODE.value == 1))
+            if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx)).value == 1))
             {
-                CAttrValueBoolean cil_validity = (CAttrValueBoolean)me.AttributeGetValue(attr, idx);
                 //! <ComputeMethod>
-                cil_validity.value = true;
+                ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
                 //! </ComputeMethod>
             }
             else
             {
-                CAttrValueBoolean cil_validity = (CAttrValueBoolean)me.AttributeGetValue(attr, idx);
                 //! <ComputeMethod>
-                cil_validity.value = false;
+                ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
                 //! </ComputeMethod>
             }
             me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
@@ -431,19 +383,16 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx___pressure_cal_basic_0_PARAM62_LIN_TAB_X_Y_VALUE_61_E_LIN_TAB_X_VALUE_6_cil_validity_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            CAttrValueEnum1 temp_PARAM42_OPERATING_MODE = (CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx);
-            if ((temp_PARAM42_OPERATING_MODE.value == 1))
+            if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx)).value == 1))
             {
-                CAttrValueBoolean cil_validity = (CAttrValueBoolean)me.AttributeGetValue(attr, idx);
                 //! <ComputeMethod>
-                cil_validity.value = true;
+                ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
                 //! </ComputeMethod>
             }
             else
             {
-                CAttrValueBoolean cil_validity = (CAttrValueBoolean)me.AttributeGetValue(attr, idx);
                 //! <ComputeMethod>
-                cil_validity.value = false;
+                ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
                 //! </ComputeMethod>
             }
             me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
@@ -455,19 +404,16 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx___pressure_cal_basic_0_PARAM62_LIN_TAB_X_Y_VALUE_62_E_LIN_TAB_Y_VALUE_6_cil_validity_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            CAttrValueEnum1 temp_PARAM42_OPERATING_MODE = (CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx);
-            if ((temp_PARAM42_OPERATING_MODE.value == 1))
+            if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx)).value == 1))
             {
-                CAttrValueBoolean cil_validity = (CAttrValueBoolean)me.AttributeGetValue(attr, idx);
                 //! <ComputeMethod>
-                cil_validity.value = true;
+                ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
                 //! </ComputeMethod>
             }
             else
             {
-                CAttrValueBoolean cil_validity = (CAttrValueBoolean)me.AttributeGetValue(attr, idx);
                 //! <ComputeMethod>
-                cil_validity.value = false;
+                ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
                 //! </ComputeMethod>
             }
             me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
@@ -479,19 +425,16 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx___pressure_cal_basic_0_PARAM63_LIN_TAB_X_Y_VALUE_71_E_LIN_TAB_X_VALUE_7_cil_validity_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            CAttrValueEnum1 temp_PARAM42_OPERATING_MODE = (CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx);
-            if ((temp_PARAM42_OPERATING_MODE.value == 1))
+            if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx)).value == 1))
             {
-                CAttrValueBoolean cil_validity = (CAttrValueBoolean)me.AttributeGetValue(attr, idx);
                 //! <ComputeMethod>
-                cil_validity.value = true;
+                ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
                 //! </ComputeMethod>
             }
             else
             {
-                CAttrValueBoolean cil_validity = (CAttrValueBoolean)me.AttributeGetValue(attr, idx);
                 //! <ComputeMethod>
-                cil_validity.value = false;
+                ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
                 //! </ComputeMethod>
             }
             me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
@@ -503,19 +446,16 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx___pressure_cal_basic_0_PARAM63_LIN_TAB_X_Y_VALUE_72_E_LIN_TAB_Y_VALUE_7_cil_validity_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            CAttrValueEnum1 temp_PARAM42_OPERATING_MODE = (CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx);
-            if ((temp_PARAM42_OPERATING_MODE.value == 1))
+            if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx)).value == 1))
             {
-                CAttrValueBoolean cil_validity = (CAttrValueBoolean)me.AttributeGetValue(attr, idx);
                 //! <ComputeMethod>
-                cil_validity.value = true;
+                ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
                 //! </ComputeMethod>
             }
             else
             {
-                CAttrValueBoolean cil_validity = (CAttrValueBoolean)me.AttributeGetValue(attr, idx);
                 //! <ComputeMethod>
-                cil_validity.value = false;
+                ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
                 //! </ComputeMethod>
             }
             me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
@@ -527,19 +467,16 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx___pressure_cal_basic_0_PARAM64_LIN_TAB_X_Y_VALUE_81_E_LIN_TAB_X_VALUE_8_cil_validity_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            CAttrValueEnum1 temp_PARAM42_OPERATING_MODE = (CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx);
-            if ((temp_PARAM42_OPERATING_MODE.value == 1))
+            if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx)).value == 1))
             {
-                CAttrValueBoolean cil_validity = (CAttrValueBoolean)me.AttributeGetValue(attr, idx);
                 //! <ComputeMethod>
-                cil_validity.value = true;
+                ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
                 //! </ComputeMethod>
             }
             else
             {
-                CAttrValueBoolean cil_validity = (CAttrValueBoolean)me.AttributeGetValue(attr, idx);
                 //! <ComputeMethod>
-                cil_validity.value = false;
+                ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
                 //! </ComputeMethod>
             }
             me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
@@ -551,19 +488,16 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx___pressure_cal_basic_0_PARAM64_LIN_TAB_X_Y_VALUE_82_E_LIN_TAB_Y_VALUE_8_cil_validity_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            CAttrValueEnum1 temp_PARAM42_OPERATING_MODE = (CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx);
-            if ((temp_PARAM42_OPERATING_MODE.value == 1))
+            if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx)).value == 1))
             {
-                CAttrValueBoolean cil_validity = (CAttrValueBoolean)me.AttributeGetValue(attr, idx);
                 //! <ComputeMethod>
-                cil_validity.value = true;
+                ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
                 //! </ComputeMethod>
             }
             else
             {
-                CAttrValueBoolean cil_validity = (CAttrValueBoolean)me.AttributeGetValue(attr, idx);
                 //! <ComputeMethod>
-                cil_validity.value = false;
+                ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
                 //! </ComputeMethod>
             }
             me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
@@ -575,19 +509,16 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx___pressure_cal_basic_0_PARAM65_LIN_TAB_X_Y_VALUE_91_E_LIN_TAB_X_VALUE_9_cil_validity_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            CAttrValueEnum1 temp_PARAM42_OPERATING_MODE = (CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx);
-            if ((temp_PARAM42_OPERATING_MODE.value == 1))
+            if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx)).value == 1))
             {
-                CAttrValueBoolean cil_validity = (CAttrValueBoolean)me.AttributeGetValue(attr, idx);
                 //! <ComputeMethod>
-                cil_validity.value = true;
+                ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
                 //! </ComputeMethod>
             }
             else
             {
-                CAttrValueBoolean cil_validity = (CAttrValueBoolean)me.AttributeGetValue(attr, idx);
                 //! <ComputeMethod>
-                cil_validity.value = false;
+                ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
                 //! </ComputeMethod>
             }
             me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
@@ -599,19 +530,16 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx___pressure_cal_basic_0_PARAM65_LIN_TAB_X_Y_VALUE_92_E_LIN_TAB_Y_VALUE_9_cil_validity_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            CAttrValueEnum1 temp_PARAM42_OPERATING_MODE = (CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx);
-            if ((temp_PARAM42_OPERATING_MODE.value == 1))
+            if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx)).value == 1))
             {
-                CAttrValueBoolean cil_validity = (CAttrValueBoolean)me.AttributeGetValue(attr, idx);
                 //! <ComputeMethod>
-                cil_validity.value = true;
+                ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
                 //! </ComputeMethod>
             }
             else
             {
-                CAttrValueBoolean cil_validity = (CAttrValueBoolean)me.AttributeGetValue(attr, idx);
                 //! <ComputeMethod>
-                cil_validity.value = false;
+                ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
                 //! </ComputeMethod>
             }
             me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
@@ -623,19 +551,16 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx___pressure_cal_basic_0_PARAM66_LIN_TAB_X_Y_VALUE_101_E_LIN_TAB_X_VALUE_10_cil_validity_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            CAttrValueEnum1 temp_PARAM42_OPERATING_MODE = (CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx);
-            if ((temp_PARAM42_OPERATING_MODE.value == 1))
+            if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx)).value == 1))
             {
-                CAttrValueBoolean cil_validity = (CAttrValueBoolean)me.AttributeGetValue(attr, idx);
                 //! <ComputeMethod>
-                cil_validity.value = true;
+                ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
                 //! </ComputeMethod>
             }
             else
             {
-                CAttrValueBoolean cil_validity = (CAttrValueBoolean)me.AttributeGetValue(attr, idx);
                 //! <ComputeMethod>
-                cil_validity.value = false;
+                ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
                 //! </ComputeMethod>
             }
             me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
@@ -647,19 +572,16 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx___pressure_cal_basic_0_PARAM66_LIN_TAB_X_Y_VALUE_102_E_LIN_TAB_Y_VALUE_10_cil_validity_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            CAttrValueEnum1 temp_PARAM42_OPERATING_MODE = (CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx);
-            if ((temp_PARAM42_OPERATING_MODE.value == 1))
+            if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx)).value == 1))
             {
-                CAttrValueBoolean cil_validity = (CAttrValueBoolean)me.AttributeGetValue(attr, idx);
                 //! <ComputeMethod>
-                cil_validity.value = true;
+                ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
                 //! </ComputeMethod>
             }
             else
             {
-                CAttrValueBoolean cil_validity = (CAttrValueBoolean)me.AttributeGetValue(attr, idx);
                 //! <ComputeMethod>
-                cil_validity.value = false;
+                ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
                 //! </ComputeMethod>
             }
             me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
@@ -671,19 +593,16 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx___pressure_cal_basic_0_PARAM67_LIN_TAB_X_Y_VALUE_111_E_LIN_TAB_X_VALUE_11_cil_validity_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            CAttrValueEnum1 temp_PARAM42_OPERATING_MODE = (CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx);
-            if ((temp_PARAM42_OPERATING_MODE.value == 1))
+            if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx)).value == 1))
             {
-                CAttrValueBoolean cil_validity = (CAttrValueBoolean)me.AttributeGetValue(attr, idx);
                 //! <ComputeMethod>
-                cil_validity.value = true;
+                ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
                 //! </ComputeMethod>
             }
             else
             {
-                CAttrValueBoolean cil_validity = (CAttrValueBoolean)me.AttributeGetValue(attr, idx);
                 //! <ComputeMethod>
-                cil_validity.value = false;
+                ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
                 //! </ComputeMethod>
             }
             me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
@@ -695,19 +614,16 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx___pressure_cal_basic_0_PARAM67_LIN_TAB_X_Y_VALUE_112_E_LIN_TAB_Y_VALUE_11_cil_validity_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            CAttrValueEnum1 temp_PARAM42_OPERATING_MODE = (CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx);
-            if ((temp_PARAM42_OPERATING_MODE.value == 1))
+            if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx)).value == 1))
             {
-                CAttrValueBoolean cil_validity = (CAttrValueBoolean)me.AttributeGetValue(attr, idx);
                 //! <ComputeMethod>
-                cil_validity.value = true;
+                ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
                 //! </ComputeMethod>
             }
             else
             {
-                CAttrValueBoolean cil_validity = (CAttrValueBoolean)me.AttributeGetValue(attr, idx);
                 //! <ComputeMethod>
-                cil_validity.value = false;
+                ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
                 //! </ComputeMethod>
             }
             me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
@@ -719,19 +635,16 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx___pressure_cal_basic_0_PARAM68_LIN_TAB_X_Y_VALUE_121_E_LIN_TAB_X_VALUE_12_cil_validity_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            CAttrValueEnum1 temp_PARAM42_OPERATING_MODE = (CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx);
-            if ((temp_PARAM42_OPERATING_MODE.value == 1))
+            if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx)).value == 1))
             {
-                CAttrValueBoolean cil_validity = (CAttrValueBoolean)me.AttributeGetValue(attr, idx);
                 //! <ComputeMethod>
-                cil_validity.value = true;
+                ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
                 //! </ComputeMethod>
             }
             else
             {
-                CAttrValueBoolean cil_validity = (CAttrValueBoolean)me.AttributeGetValue(attr, idx);
                 //! <ComputeMethod>
-                cil_validity.value = false;
+                ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
                 //! </ComputeMethod>
             }
             me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
@@ -743,19 +656,16 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx___pressure_cal_basic_0_PARAM68_LIN_TAB_X_Y_VALUE_122_E_LIN_TAB_Y_VALUE_12_cil_validity_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            CAttrValueEnum1 temp_PARAM42_OPERATING_MODE = (CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx);
-            if ((temp_PARAM42_OPERATING_MODE.value == 1))
+            if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx)).value == 1))
             {
-                CAttrValueBoolean cil_validity = (CAttrValueBoolean)me.AttributeGetValue(attr, idx);
                 //! <ComputeMethod>
-                cil_validity.value = true;
+                ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
                 //! </ComputeMethod>
             }
             else
             {
-                CAttrValueBoolean cil_validity = (CAttrValueBoolean)me.AttributeGetValue(attr, idx);
                 //! <ComputeMethod>
-                cil_validity.value = false;
+                ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
                 //! </ComputeMethod>
             }
             me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
@@ -767,19 +677,16 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx___pressure_cal_basic_0_PARAM69_LIN_TAB_X_Y_VALUE_131_E_LIN_TAB_X_VALUE_13_cil_validity_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            CAttrValueEnum1 temp_PARAM42_OPERATING_MODE = (CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx);
-            if ((temp_PARAM42_OPERATING_MODE.value == 1))
+            if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx)).value == 1))
             {
-                CAttrValueBoolean cil_validity = (CAttrValueBoolean)me.AttributeGetValue(attr, idx);
                 //! <ComputeMethod>
-                cil_validity.value = true;
+                ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
                 //! </ComputeMethod>
             }
             else
             {
-                CAttrValueBoolean cil_validity = (CAttrValueBoolean)me.AttributeGetValue(attr, idx);
                 //! <ComputeMethod>
-                cil_validity.value = false;
+                ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
                 //! </ComputeMethod>
             }
             me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
@@ -791,19 +698,16 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx___pressure_cal_basic_0_PARAM69_LIN_TAB_X_Y_VALUE_132_E_LIN_TAB_Y_VALUE_13_cil_validity_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            CAttrValueEnum1 temp_PARAM42_OPERATING_MODE = (CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx);
-            if ((temp_PARAM42_OPERATING_MODE.value == 1))
+            if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___pressure_cal_basic_0_PARAM42_OPERATING_MODE, idx)).value == 1))
             {
-                CAttrValueBoolean cil_validity = (CAttrValueBoolean)me.AttributeGetValue(attr, idx);
                 //! <ComputeMethod>
-                cil_validity.value = true;
+                ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
                 //! </ComputeMethod>
             }
             else
             {
-                CAttrValueBoolean cil_validity = (CAttrValueBoolean)me.AttributeGetValue(attr, idx);
                 //! <ComputeMethod>
-                cil_validity.value = false;
+                ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
                 //! </ComputeMethod>
             }
             me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
