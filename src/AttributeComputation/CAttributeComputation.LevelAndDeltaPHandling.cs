@@ -1,7 +1,6 @@
 using DeviceDriver.DeviceInteraction;
 using DeviceDriver.Types;
 using Types;
-using SDKFFPROTOCOLLib;
 
 namespace DeviceDriver.AttributeComputation
 {

@@ -1,6 +1,5 @@
 using DeviceDriver.DeviceInteraction;
 using DeviceDriver.Types;
-using System.Xml.XPath;
 using Types;
 namespace DeviceDriver.AttributeComputation
 {

@@ -1,9 +1,5 @@
-using System.Xml.Schema;
 using DeviceDriver.Types;
-using SDKFFPROTOCOLLib;
-using DeviceDriverAccess;
 using DeviceDriver.DeviceInteraction;
-using System.Security.Cryptography;
 using Types;
 
 namespace DeviceDriver.AttributeComputation

@@ -1,5 +1,4 @@
 using Types;
-using System.Diagnostics.CodeAnalysis;
 using DeviceDriver.DeviceInteraction;
 using DeviceDriver.Types;
 
