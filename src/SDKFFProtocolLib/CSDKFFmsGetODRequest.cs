@@ -16,7 +16,7 @@ namespace DeviceDriver.SDKFFProtocolLib
 		/// Reply payload as untyped data. It is exposed as ReplyData and stays null until something
 		/// stores a reply.
 		/// </summary>
-		private object _ReplayData;
+		private object _ReplyData;
 		/// <summary>
 		/// Defaults to false, so a new request reads as a reply with nothing further to fetch.
 		/// </summary>
@@ -39,7 +39,7 @@ namespace DeviceDriver.SDKFFProtocolLib
 			_VfdHandle				=	0;
 			_StartFlag				=	false;
 			_AllAttributes			=	false;
-			_ReplayData             =   null;
+			_ReplyData              =   null;
 			_MoreFollows			=	false;
 			_Index			        =	0;
 			_NumObjectDescriptions	=	0;
@@ -75,14 +75,10 @@ namespace DeviceDriver.SDKFFProtocolLib
 			set { _AllAttributes = value; }
 		}
 
-		/// <summary>
-		/// Property and backing field are spelled differently, but both name the same reply
-		/// payload.
-		/// </summary>
 		public object ReplyData
 		{
-			get { return _ReplayData; }
-			set { _ReplayData = value; }
+			get { return _ReplyData; }
+			set { _ReplyData = value; }
 		}
 
 		public bool MoreFollows
