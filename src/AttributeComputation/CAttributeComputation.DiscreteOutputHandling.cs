@@ -7,7 +7,7 @@ namespace DeviceDriver.AttributeComputation
         #region helper-methods
         /// <summary>
         /// Computes the handling (editable or not) of this alarm parameter for the given online or
-        /// offline index, then clears the unknown flag and notifies observers. All device
+        /// offline index, then clears FLAG_CHANGED and notifies observers. All device
         /// parameters are read with the same idx, so online and offline data are never mixed. The
         /// mode bit is taken from the analog input block's own actual mode, while the write lock
         /// and status locking come from the resource block.
@@ -50,12 +50,12 @@ namespace DeviceDriver.AttributeComputation
                 attrVal.value = eHandling.READ_WRITE;
             }
 
-            // The unknown flag is cleared only after a value has been assigned, so the attribute
-            // is never marked known while still holding a stale value.
+            // FLAG_CHANGED is cleared only after a value has been assigned, so the attribute
+            // is never marked computed while still holding a stale value.
             me.AttributeDelFlags(attr, idx, (tAttributeFlags.FLAG_CHANGED));
 
             // Observers are notified last, so they see both the new handling value and the cleared
-            // unknown flag.
+            // FLAG_CHANGED.
             me.AttributeInformObservers(attr, idx);
 
         }
@@ -97,7 +97,7 @@ namespace DeviceDriver.AttributeComputation
 
         /// <summary>
         /// Same rule as the tag description, using the discrete output block's actual mode. The
-        /// value is set first, then the unknown flag is cleared, then observers are notified.
+        /// value is set first, then FLAG_CHANGED is cleared, then observers are notified.
         /// </summary>
         static private void StartCompute_attrIdx___discrete_output_block_0_PARAM3_STRATEGY_cil_handling_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, eOnOfflineIdx idx)
         {

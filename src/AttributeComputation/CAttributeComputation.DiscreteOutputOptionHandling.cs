@@ -43,10 +43,10 @@ namespace DeviceDriver.AttributeComputation
 			else
 				((HS_ATTR)me.AttributeGetValue(attr, idx)).value = HS.READ_WRITE;
 
-			// The dirty flag is cleared before observers are told, so an observer that reads the
+			// FLAG_CHANGED is cleared before observers are told, so an observer that reads the
 			// attribute sees the value just computed and does not trigger another compute.
 			// Swapping these two calls could let a notified observer see the attribute still
-			// marked dirty.
+			// marked FLAG_CHANGED.
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
 			// Observers are notified on both branches, even when the handling value has not
 			// changed. Callers may rely on a notification after every compute.

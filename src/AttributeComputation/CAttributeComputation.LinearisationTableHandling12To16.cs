@@ -37,11 +37,11 @@ namespace DeviceDriver.AttributeComputation
 		((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = (eHandling.READ_ONLY);
 		else
 		((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = (eHandling.READ_WRITE);
-		// The dirty bit is cleared only after the new handling has been stored, so the attribute
+		// FLAG_CHANGED is cleared only after the new handling has been stored, so the attribute
 		// is marked settled for this idx whichever branch ran.
 		me.AttributeDelFlags(attr, idx, tAttributeFlags.FLAG_CHANGED);
 		// Observers are told last, so they read both the final handling value and the cleared
-		// dirty bit. Moving this call above either step would let them see a stale state.
+		// FLAG_CHANGED. Moving this call above either step would let them see a stale state.
 		me.AttributeInformObservers(attr, idx);
 		}
 		/// <summary>

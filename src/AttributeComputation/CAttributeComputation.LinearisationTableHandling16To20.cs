@@ -13,22 +13,22 @@ namespace DeviceDriver.AttributeComputation {
 		// (((DevParameter[resource_block_2_0_PARAM44_STATUS_LOCKING] == 3) && (DevParameter[pressure_cal_basic_0_PARAM42_OPERATING_MODE] == 1) && (DevParameter[pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE] == 2)) ||
 		// ((DevParameter[resource_block_2_0_PARAM44_STATUS_LOCKING] == 4) && (DevParameter[pressure_cal_basic_0_PARAM42_OPERATING_MODE] == 1) && (DevParameter[pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE] == 2))) ||
 		// (DevParameter[DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE] == 1))
-		// ? then { x = VisibleAreaReservedAccess; } 
-		// : else { x = VisibleAreaCurrentAccess; }
-		// DeleteFlags (CommunicationFlag), 
+		// ? then { x = READ_ONLY; } 
+		// : else { x = READ_WRITE; }
+		// DeleteFlags (FLAG_CHANGED), 
 		// inform observers [x].
 		private static void StartCompute_attrIdx___pressure_cal_basic_0_PARAM72_LIN_TAB_X_Y_VALUE_162_E_LIN_TAB_Y_VALUE_16_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
 		{
-			// Reserved access holds when the download flag DOWNLOAD_ACTIVE is 1. Because && binds
+			// READ_ONLY holds when the download flag DOWNLOAD_ACTIVE is 1. Because && binds
 			// tighter than ||, that flag alone is enough, whatever the dataset state, write lock
 			// or modes hold. Otherwise two parts must both hold. First, dataset state is 0 or
 			// write lock is 1. Second, operating mode is 1 and table mode is 2, with status
 			// locking 3 or 4. The two inner groups differ only in the status locking value, so
-			// together they mean status locking is 3 or 4. Any other value falls to current
-			// access, so status locking 5 with everything else matching gives current access.
+			// together they mean status locking is 3 or 4. Any other value falls to READ_WRITE,
+			// so status locking 5 with everything else matching gives READ_WRITE.
 			// Example: dataset state 0, write lock 0, status locking 4, operating mode 1, table
-			// mode 2 and download 0 give reserved access. The same inputs with dataset state 1
-			// give current access.
+			// mode 2 and download 0 give READ_ONLY. The same inputs with dataset state 1
+			// give READ_WRITE.
 			if((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 ||
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) &&
 				(((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 3) &&
@@ -58,16 +58,16 @@ namespace DeviceDriver.AttributeComputation {
 		// (((DevParameter[resource_block_2_0_PARAM44_STATUS_LOCKING] == 3) && (DevParameter[pressure_cal_basic_0_PARAM42_OPERATING_MODE] == 1) && (DevParameter[pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE] == 2)) ||
 		// ((DevParameter[resource_block_2_0_PARAM44_STATUS_LOCKING] == 4) && (DevParameter[pressure_cal_basic_0_PARAM42_OPERATING_MODE] == 1) && (DevParameter[pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE] == 2))) ||
 		// (DevParameter[DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE] == 1))
-		// ? then { x = VisibleAreaReservedAccess; } 
-		// : else { x = VisibleAreaCurrentAccess; }
-		// DeleteFlags (CommunicationFlag), 
+		// ? then { x = READ_ONLY; } 
+		// : else { x = READ_WRITE; }
+		// DeleteFlags (FLAG_CHANGED), 
 		// inform observers [x].
 		private static void StartCompute_attrIdx___pressure_cal_basic_0_PARAM73_LIN_TAB_X_Y_VALUE_171_E_LIN_TAB_X_VALUE_17_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
 		{
 			// The condition short-circuits. If dataset state is not 0 and write lock is not 1,
 			// status locking, operating mode and table mode are never read, and the download flag
-			// alone decides. Example: dataset state 1, write lock 0 and download 0 give current
-			// access after three reads.
+			// alone decides. Example: dataset state 1, write lock 0 and download 0 give READ_WRITE
+			// after three reads.
 			if((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 ||
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) &&
 				(((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 3) &&
@@ -80,7 +80,7 @@ namespace DeviceDriver.AttributeComputation {
 			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value =	global::Types.eHandling.READ_ONLY;
 			else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value =	global::Types.eHandling.READ_WRITE;
 			// The flag is cleared after both branches, so it is cleared whether the result is
-			// reserved or current access.
+			// READ_ONLY or READ_WRITE.
 			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.FLAG_CHANGED);
 			me.AttributeInformObservers(attr, idx);
 		}
@@ -92,9 +92,9 @@ namespace DeviceDriver.AttributeComputation {
 		// (((DevParameter[resource_block_2_0_PARAM44_STATUS_LOCKING] == 3) && (DevParameter[pressure_cal_basic_0_PARAM42_OPERATING_MODE] == 1) && (DevParameter[pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE] == 2)) ||
 		// ((DevParameter[resource_block_2_0_PARAM44_STATUS_LOCKING] == 4) && (DevParameter[pressure_cal_basic_0_PARAM42_OPERATING_MODE] == 1) && (DevParameter[pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE] == 2))) ||
 		// (DevParameter[DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE] == 1))
-		// ? then { x = VisibleAreaReservedAccess; } 
-		// : else { x = VisibleAreaCurrentAccess; }
-		// DeleteFlags (CommunicationFlag), 
+		// ? then { x = READ_ONLY; } 
+		// : else { x = READ_WRITE; }
+		// DeleteFlags (FLAG_CHANGED), 
 		// inform observers [x].
 		private static void StartCompute_attrIdx___pressure_cal_basic_0_PARAM73_LIN_TAB_X_Y_VALUE_172_E_LIN_TAB_Y_VALUE_17_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
 		{
@@ -124,9 +124,9 @@ namespace DeviceDriver.AttributeComputation {
 		// (((DevParameter[resource_block_2_0_PARAM44_STATUS_LOCKING] == 3) && (DevParameter[pressure_cal_basic_0_PARAM42_OPERATING_MODE] == 1) && (DevParameter[pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE] == 2)) ||
 		// ((DevParameter[resource_block_2_0_PARAM44_STATUS_LOCKING] == 4) && (DevParameter[pressure_cal_basic_0_PARAM42_OPERATING_MODE] == 1) && (DevParameter[pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE] == 2))) ||
 		// (DevParameter[DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE] == 1))
-		// ? then { x = VisibleAreaReservedAccess; } 
-		// : else { x = VisibleAreaCurrentAccess; }
-		// DeleteFlags (CommunicationFlag), 
+		// ? then { x = READ_ONLY; } 
+		// : else { x = READ_WRITE; }
+		// DeleteFlags (FLAG_CHANGED), 
 		// inform observers [x].
 		private static void StartCompute_attrIdx___pressure_cal_basic_0_PARAM74_LIN_TAB_X_Y_VALUE_181_E_LIN_TAB_X_VALUE_18_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
 		{
@@ -156,9 +156,9 @@ namespace DeviceDriver.AttributeComputation {
 		// (((DevParameter[resource_block_2_0_PARAM44_STATUS_LOCKING] == 3) && (DevParameter[pressure_cal_basic_0_PARAM42_OPERATING_MODE] == 1) && (DevParameter[pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE] == 2)) ||
 		// ((DevParameter[resource_block_2_0_PARAM44_STATUS_LOCKING] == 4) && (DevParameter[pressure_cal_basic_0_PARAM42_OPERATING_MODE] == 1) && (DevParameter[pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE] == 2))) ||
 		// (DevParameter[DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE] == 1))
-		// ? then { x = VisibleAreaReservedAccess; } 
-		// : else { x = VisibleAreaCurrentAccess; }
-		// DeleteFlags (CommunicationFlag), 
+		// ? then { x = READ_ONLY; } 
+		// : else { x = READ_WRITE; }
+		// DeleteFlags (FLAG_CHANGED), 
 		// inform observers [x].
 		private static void StartCompute_attrIdx___pressure_cal_basic_0_PARAM74_LIN_TAB_X_Y_VALUE_182_E_LIN_TAB_Y_VALUE_18_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
 		{
@@ -187,9 +187,9 @@ namespace DeviceDriver.AttributeComputation {
 		// (((DevParameter[resource_block_2_0_PARAM44_STATUS_LOCKING] == 3) && (DevParameter[pressure_cal_basic_0_PARAM42_OPERATING_MODE] == 1) && (DevParameter[pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE] == 2)) ||
 		// ((DevParameter[resource_block_2_0_PARAM44_STATUS_LOCKING] == 4) && (DevParameter[pressure_cal_basic_0_PARAM42_OPERATING_MODE] == 1) && (DevParameter[pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE] == 2))) ||
 		// (DevParameter[DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE] == 1))
-		// ? then { x = VisibleAreaReservedAccess; } 
-		// : else { x = VisibleAreaCurrentAccess; }
-		// DeleteFlags (CommunicationFlag), 
+		// ? then { x = READ_ONLY; } 
+		// : else { x = READ_WRITE; }
+		// DeleteFlags (FLAG_CHANGED), 
 		// inform observers [x].
 		private static void StartCompute_attrIdx___pressure_cal_basic_0_PARAM75_LIN_TAB_X_Y_VALUE_191_E_LIN_TAB_X_VALUE_19_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
 		{
@@ -218,9 +218,9 @@ namespace DeviceDriver.AttributeComputation {
 		// (((DevParameter[resource_block_2_0_PARAM44_STATUS_LOCKING] == 3) && (DevParameter[pressure_cal_basic_0_PARAM42_OPERATING_MODE] == 1) && (DevParameter[pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE] == 2)) ||
 		// ((DevParameter[resource_block_2_0_PARAM44_STATUS_LOCKING] == 4) && (DevParameter[pressure_cal_basic_0_PARAM42_OPERATING_MODE] == 1) && (DevParameter[pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE] == 2))) ||
 		// (DevParameter[DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE] == 1))
-		// ? then { x = VisibleAreaReservedAccess; } 
-		// : else { x = VisibleAreaCurrentAccess; }
-		// DeleteFlags (CommunicationFlag), 
+		// ? then { x = READ_ONLY; } 
+		// : else { x = READ_WRITE; }
+		// DeleteFlags (FLAG_CHANGED), 
 		// inform observers [x].
 		private static void StartCompute_attrIdx___pressure_cal_basic_0_PARAM75_LIN_TAB_X_Y_VALUE_192_E_LIN_TAB_Y_VALUE_19_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
 		{
@@ -248,14 +248,14 @@ namespace DeviceDriver.AttributeComputation {
 		// (((DevParameter[resource_block_2_0_PARAM44_STATUS_LOCKING] == 3) && (DevParameter[pressure_cal_basic_0_PARAM42_OPERATING_MODE] == 1) && (DevParameter[pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE] == 2)) ||
 		// ((DevParameter[resource_block_2_0_PARAM44_STATUS_LOCKING] == 4) && (DevParameter[pressure_cal_basic_0_PARAM42_OPERATING_MODE] == 1) && (DevParameter[pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE] == 2))) ||
 		// (DevParameter[DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE] == 1))
-		// ? then { x = VisibleAreaReservedAccess; } 
-		// : else { x = VisibleAreaCurrentAccess; }
-		// DeleteFlags (CommunicationFlag), 
+		// ? then { x = READ_ONLY; } 
+		// : else { x = READ_WRITE; }
+		// DeleteFlags (FLAG_CHANGED), 
 		// inform observers [x].
 		private static void StartCompute_attrIdx___pressure_cal_basic_0_PARAM76_LIN_TAB_X_Y_VALUE_201_E_LIN_TAB_X_VALUE_20_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
 		{
 			// Example for the download path: dataset state 1, write lock 0, status locking 0,
-			// operating mode 0, table mode 0 and download 1 give reserved access. The first part
+			// operating mode 0, table mode 0 and download 1 give READ_ONLY. The first part
 			// fails at its first two reads, and the download flag alone decides.
 			if((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 ||
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) &&
@@ -279,15 +279,15 @@ namespace DeviceDriver.AttributeComputation {
 		// (((DevParameter[resource_block_2_0_PARAM44_STATUS_LOCKING] == 3) && (DevParameter[pressure_cal_basic_0_PARAM42_OPERATING_MODE] == 1) && (DevParameter[pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE] == 2)) ||
 		// ((DevParameter[resource_block_2_0_PARAM44_STATUS_LOCKING] == 4) && (DevParameter[pressure_cal_basic_0_PARAM42_OPERATING_MODE] == 1) && (DevParameter[pressure_cal_basic_0_PARAM46_LINEARISATION_TABLE_MODE] == 2))) ||
 		// (DevParameter[DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE] == 1))
-		// ? then { x = VisibleAreaReservedAccess; } 
-		// : else { x = VisibleAreaCurrentAccess; }
-		// DeleteFlags (CommunicationFlag), 
+		// ? then { x = READ_ONLY; } 
+		// : else { x = READ_WRITE; }
+		// DeleteFlags (FLAG_CHANGED), 
 		// inform observers [x].
 		private static void StartCompute_attrIdx___pressure_cal_basic_0_PARAM76_LIN_TAB_X_Y_VALUE_202_E_LIN_TAB_Y_VALUE_20_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
 		{
 			// Write lock 1 can stand in for dataset state 0. Example: dataset state 2, write lock
-			// 1, status locking 3, operating mode 1, table mode 2 and download 0 give reserved
-			// access. The same inputs with write lock 0 give current access.
+			// 1, status locking 3, operating mode 1, table mode 2 and download 0 give READ_ONLY.
+			// The same inputs with write lock 0 give READ_WRITE.
 			if((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 ||
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) &&
 				(((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM44_STATUS_LOCKING, idx)).value == 3) &&
