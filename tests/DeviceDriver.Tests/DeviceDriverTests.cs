@@ -49,7 +49,7 @@ namespace DeviceDriver.Tests
                 driver.SetParameterValue(param, OFFLINE, value);
         }
 
-        // ---- one test a job ----
+        // ---- what the frame application does with the driver ----
 
         [Fact]
         public void Handling_IsReadWriteUnlocked_AndReadOnlyOnceStatusLockingIs3()
@@ -147,7 +147,7 @@ namespace DeviceDriver.Tests
             Assert.Equal(computed.Length * 2, heard.Count);
         }
 
-        // ---- the rules the jobs rest on ----
+        // ---- the lock, validity, menu and store rules underneath ----
 
         [Theory]
         [InlineData(1, 0, 0x00, 0, 1, eHandling.READ_ONLY)]    // download active alone locks
